@@ -8,8 +8,6 @@ using System.Web.Services.Protocols;
 using Soccer.net.welmevo.www;
 using System.Management;
 
-using LeaditSQlParser;
-using Primitives;
 using DataAccess2;
 using Excel = Microsoft.Office.Interop.Excel;
 

@@ -59,6 +59,30 @@ namespace Soccer
 			return nizUtakmiceGolova;
 		}
 
+		// [g,0] = the league's matches of the season (of its last N turns when N > 0) with g goals at full time
+		private long[,] NapuniUkGol_120(string sifraLige, string sezona, int zadnjihN, OleDbConnection konekcija)
+		{
+			long[,] niz = new long[120,1];
+			string uslov = " where sifraLige ='" + sifraLige.Replace("'", "''") + "' and sezona ='" + sezona.Replace("'", "''") + "'";
+			OleDbCommand upit = konekcija.CreateCommand();
+			upit.CommandText = "Select max(kolo) from Rezultati" + uslov;
+			string kola = upit.ExecuteScalar().ToString();
+			if (kola != "" && zadnjihN > 0)
+				uslov += " and kolo >" + (Convert.ToInt32(kola) - zadnjihN);
+			DataTable domacini = new DataTable();
+			new OleDbDataAdapter("Select distinct sifraDomacina from Rezultati" + uslov, konekcija).Fill(domacini);
+			// each match once, as its home team's: no team plays more than 48 of them in a season
+			foreach (DataRow domacin in domacini.Rows)
+			{
+				DataTable utakmice = new DataTable();
+				new OleDbDataAdapter("Select krajDomacin, krajGost from Rezultati" + uslov + " and sifraDomacina ='" + domacin[0].ToString().Replace("'", "''") + "'", konekcija).Fill(utakmice);
+				foreach (int golova in niz_48(utakmice))
+					if (golova >= 0)
+						niz[golova,0]++;
+			}
+			return niz;
+		}
+
 		private void treeView1_AfterSelect(object sender, System.Windows.Forms.TreeViewEventArgs e)
 		{
 			if ( ((myTreeNode)(e.Node)).sifraNode.IndexOf(";") > -1 )

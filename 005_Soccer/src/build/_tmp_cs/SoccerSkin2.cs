@@ -51,20 +51,20 @@ namespace Soccer
 			EventHandler Click_2=new EventHandler(MenuItemToolsClick);
             EventHandler Click_3 = new EventHandler(MenuItemsSearchClick);
 			
-			Program.MenuItems.Add(new IconMenuItem("&Settings " , System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath+"\\Slike\\settings.png") , Click_1 ,Shortcut.None));
-			Program.MenuItems.Add(new IconMenuItem("&Update  ", System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath+"\\Slike\\update.ico") , Click_1 ,Shortcut.None));
+			Program.MenuItems.Add(new IconMenuItem("&Settings " , System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath+"/Slike/settings.png") , Click_1 ,Shortcut.None));
+			Program.MenuItems.Add(new IconMenuItem("&Update  ", System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath+"/Slike/update.ico") , Click_1 ,Shortcut.None));
 
 			Program.MenuItems.Add("-");
-			Program.MenuItems.Add(new IconMenuItem("&Exit  " , System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath+"\\Slike\\exit.ico") , Click_1 ,Shortcut.None));
+			Program.MenuItems.Add(new IconMenuItem("&Exit  " , System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath+"/Slike/exit.ico") , Click_1 ,Shortcut.None));
 			
 
-            Tools.MenuItems.Add(new IconMenuItem("&Results  ", System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + "\\Slike\\results.ico"), Click_2, Shortcut.None));
+            Tools.MenuItems.Add(new IconMenuItem("&Results  ", System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + "/Slike/results.ico"), Click_2, Shortcut.None));
 			Tools.MenuItems.Add("-");
 			
-			Tools.MenuItems.Add(new IconMenuItem("R&egistration  " , System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath+"\\Slike\\register.ico") , Click_2 ,Shortcut.None));
-			Tools.MenuItems.Add(new IconMenuItem("&Trial  " , System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath+"\\Slike\\trial.ico") , Click_2 ,Shortcut.None));
+			Tools.MenuItems.Add(new IconMenuItem("R&egistration  " , System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath+"/Slike/register.ico") , Click_2 ,Shortcut.None));
+			Tools.MenuItems.Add(new IconMenuItem("&Trial  " , System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath+"/Slike/trial.ico") , Click_2 ,Shortcut.None));
 
-            Search.MenuItems.Add(new IconMenuItem("&Current Turn", System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + "\\Slike\\find.png"), Click_3, Shortcut.None));
+            Search.MenuItems.Add(new IconMenuItem("&Current Turn", System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + "/Slike/find.png"), Click_3, Shortcut.None));
 			//End SoccerMeni
 
 			OleDbConnection konekcija=new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + Application.StartupPath+"\\Soccer.mdb" + ";Persist Security Info=False" + ";Jet OLEDB:Database Password=<db-password>");
@@ -78,6 +78,9 @@ namespace Soccer
 			novi.DodajStavkeLige(ListLige , konekcija);
 			novi.DodajStavkePlace(ComboPlace);
 			novi.DodajStavkeSezone(ComboSezone , konekcija);
+			novi.DodajStavkeTop_N(ComboTopN);
+			novi.DodajStavkeProcenat(ComboOccurency);
+			novi.DodajStavkeLast_N(ComboUtakmice);
 			
 			/*****************************		ResultTable			****************************/
 			novi.FormatTabelaPrvenstva(QueryGridLeagueTable);
