@@ -1633,6 +1633,7 @@ namespace Soccer
 			tableStyle1.MappingName = "";
 			tableStyle1.RowHeadersVisible=false;
 			tabela.BackgroundColor = System.Drawing.SystemColors.InactiveCaptionText;
+			tabela.TableStyles.Clear(); // formatted again on each pick: Mono refuses a second style of the same mapping name
 			tabela.TableStyles.Add(tableStyle1);
 			tabela.CaptionVisible=false;
 
@@ -2005,6 +2006,7 @@ namespace Soccer
 			exGostBodova.ReadOnly = true;
 			exGostBodova.Width = 40;
 			exGostBodova.FormatRequested+=new ExtendedDataGridFormattedTextBoxColumn.FormatRequestedDelegate(exGostBodova_FormatRequested);
+			tabela.TableStyles.Clear(); // formatted again on each pick: Mono refuses a second style of the same mapping name
 			tabela.TableStyles.Add(tableStyle1);
 		}
 		private void exKlub_FormatRequested(object sender, FormattedTextBoxColumnEventArgs e)

@@ -85,6 +85,7 @@ namespace Soccer
 			/*****************************		ResultTable			****************************/
 			novi.FormatTabelaPrvenstva(QueryGridLeagueTable);
 			novi.FormatPastGames(QueryGridPastGames);
+			novi.FormatAnswer(dataGrid1);
 
 			/*****************************        ExactOdds        ****************************/
 			novi.ExModeNapuniSezone(konekcija , OddModeSezone);
