@@ -60,7 +60,7 @@ public class MainWindowTests
 	public void SearchListsTheTeamsForTheBetAndBrowsesTheirGames()
 	{
 		using (SoccerSkin2 prozor = Otvori())
-		using (Poruke poruke = new Poruke())
+		using (Dijalozi dijalozi = new Dijalozi())
 		{
 			ListBoxImage lige = Polje<ListBoxImage>(prozor, "ListLige");
 			OleDbConnection veza = Baza.Otvori(ProgramFolder.Putanja + "/Soccer.mdb");
@@ -85,7 +85,7 @@ public class MainWindowTests
 			Assert.Equal(3, odigrane.Rows.Count);
 			ProgramFolder.Pozovi(prozor, "button2_Click", null, System.EventArgs.Empty);
 			Assert.Equal(2, ((DataTable)Polje<DataGrid>(prozor, "QueryGridPastGames").DataSource).Rows.Count);
-			Assert.Empty(poruke.Tekstovi);
+			Assert.Empty(dijalozi.Poruke);
 		}
 	}
 
@@ -93,7 +93,7 @@ public class MainWindowTests
 	public void ExactOddsComputesThePairsOdds()
 	{
 		using (SoccerSkin2 prozor = Otvori())
-		using (Poruke poruke = new Poruke())
+		using (Dijalozi dijalozi = new Dijalozi())
 		{
 			Polje<TabControl>(prozor, "tabControl1").SelectedIndex = 1;
 			ProgramFolder.Pozovi(prozor, "button6_Click", null, System.EventArgs.Empty);
@@ -122,7 +122,7 @@ public class MainWindowTests
 			ProgramFolder.Pozovi(prozor, "button5_Click", null, System.EventArgs.Empty);
 			Assert.Equal(new[] { "100", "0.01", "1.00", "1.00" }, new[] { Tekst(prozor, "label51"), Tekst(prozor, "label50"), Tekst(prozor, "label47"), Tekst(prozor, "label46") });
 			Assert.Equal("", Tekst(prozor, "label49"));
-			Assert.Empty(poruke.Tekstovi);
+			Assert.Empty(dijalozi.Poruke);
 		}
 	}
 
@@ -144,7 +144,7 @@ public class MainWindowTests
 	public void OddRecordFillsTheTurnsOddsAndTheLeagues()
 	{
 		using (SoccerSkin2 prozor = Otvori())
-		using (Poruke poruke = new Poruke())
+		using (Dijalozi dijalozi = new Dijalozi())
 		{
 			ProgramFolder.Pozovi(prozor, "FillLeague_Click", null, System.EventArgs.Empty);
 			Assert.Equal("Super liga", Tekst(prozor, "OddComboLige"));
@@ -160,7 +160,7 @@ public class MainWindowTests
 			Assert.Equal(new[] { "4", "2", "4" }, new[] { Tekst(prozor, "HomeLabel"), Tekst(prozor, "DrawLabel"), Tekst(prozor, "AwayLabel") });
 			Assert.Equal("3      100      100", Tekst(prozor, "HTFTLabel1"));
 			Assert.Equal(new[] { "100", "3", "1.5" }, new[] { Tekst(prozor, "PrvoViseLabel"), Tekst(prozor, "JednakoLabel"), Tekst(prozor, "DrugoViseLabel") });
-			Assert.Empty(poruke.Tekstovi);
+			Assert.Empty(dijalozi.Poruke);
 		}
 	}
 
@@ -168,7 +168,7 @@ public class MainWindowTests
 	public void GoalsBorderGivesTheOddsOfFewerGoalsAndRefusesOver119()
 	{
 		using (SoccerSkin2 prozor = Otvori())
-		using (Poruke poruke = new Poruke())
+		using (Dijalozi dijalozi = new Dijalozi())
 		{
 			ProgramFolder.Pozovi(prozor, "FillLeague_Click", null, System.EventArgs.Empty);
 			Assert.True(Polje<Button>(prozor, "BorderTabBtn").Enabled);
@@ -184,7 +184,7 @@ public class MainWindowTests
 
 			Polje<TextBox>(prozor, "GoalsBorder").Text = "120";
 			ProgramFolder.Pozovi(prozor, "BorderTabBtn_Click", null, System.EventArgs.Empty);
-			Assert.Equal(new[] { "Out of scope(> 119)" }, poruke.Tekstovi);
+			Assert.Equal(new[] { "Out of scope(> 119)" }, dijalozi.Poruke);
 			Assert.Equal("", Tekst(prozor, "GoalsBorder"));
 		}
 	}
