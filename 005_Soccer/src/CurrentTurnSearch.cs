@@ -516,6 +516,7 @@ namespace Soccer
 			tipIsDropDown.DisplayMember="Name";
 			tipIsDropDown.ValueMember="ID";
 			gameTips.DefaultView.RowFilter="type = 1";
+			tipIsDropDown.SelectedIndex=0; // Mono leaves no tip chosen when the filter changes
 
 		}
 		private void InicijalizujTimeSekciju()
@@ -588,7 +589,8 @@ namespace Soccer
 			tipIsDropDown.DataSource=gameTips;
 			tipIsDropDown.DisplayMember="Name";
 			tipIsDropDown.ValueMember="ID";
-
+			if(tipIsDropDown.Items.Count>0)
+				tipIsDropDown.SelectedIndex=0;
 		}
 	
 		private void btnAnalyze_Click(object sender, System.EventArgs e)
