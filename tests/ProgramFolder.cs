@@ -28,6 +28,12 @@ public class ProgramFolder : IDisposable
 		return global::Baza.Napravi(Putanja, redovi);
 	}
 
+	// the subscriber file the vendor delivers, under the very name the program opens
+	public static void Pretplatnik(string korisnik, string lozinka)
+	{
+		File.WriteAllText(Putanja + "\\User.txt", korisnik + "\n" + lozinka + "\n");
+	}
+
 	public static void Odjavi()
 	{
 		Registry.CurrentUser.CreateSubKey("Software").DeleteSubKeyTree("Soccer", false);
@@ -37,7 +43,7 @@ public class ProgramFolder : IDisposable
 	{
 		Odjavi();
 		File.Delete(Path.Combine(Putanja, "Soccer.mdb"));
-		File.Delete(Path.Combine(Putanja, "User.txt"));
+		File.Delete(Putanja + "\\User.txt");
 		Directory.Delete(Path.Combine(Putanja, "Slike"), true);
 	}
 
