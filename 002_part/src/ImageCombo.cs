@@ -82,6 +82,7 @@ namespace ImageCombo
 			this.comboBox.TabIndex = 0;
 			this.comboBox.MeasureItem += new System.Windows.Forms.MeasureItemEventHandler(this.comboBox_MeasureItem);
 			this.comboBox.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.comboBox_DrawItem);
+			this.comboBox.SelectedIndexChanged += new System.EventHandler(this.comboBox_SelectedIndexChanged);
 			// 
 			// ImageCombo
 			// 
@@ -135,6 +136,12 @@ namespace ImageCombo
 
 			brush.Dispose();
 			brushover.Dispose();
+		}
+
+		private void comboBox_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			if (SelectedIndexChanged != null)
+				SelectedIndexChanged(this, e);
 		}
 
 		private void ImageCombo_Load(object sender, System.EventArgs e)
