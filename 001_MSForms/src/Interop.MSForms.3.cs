@@ -172,50 +172,38 @@ namespace MSForms
     }
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
     public delegate void MdcCheckBoxEvents_BeforeDragOverEventHandler([System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] MSForms.ReturnBoolean Cancel, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] MSForms.DataObject Data, [System.Runtime.InteropServices.InAttribute()] float X, [System.Runtime.InteropServices.InAttribute()] float Y, [System.Runtime.InteropServices.InAttribute()] MSForms.fmDragState DragState, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] MSForms.ReturnEffect Effect, [System.Runtime.InteropServices.InAttribute()] System.Int16 Shift);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
     public delegate void MdcCheckBoxEvents_BeforeDropOrPasteEventHandler([System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] MSForms.ReturnBoolean Cancel, [System.Runtime.InteropServices.InAttribute()] MSForms.fmAction Action, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] MSForms.DataObject Data, [System.Runtime.InteropServices.InAttribute()] float X, [System.Runtime.InteropServices.InAttribute()] float Y, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] MSForms.ReturnEffect Effect, [System.Runtime.InteropServices.InAttribute()] System.Int16 Shift);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
     public delegate void MdcCheckBoxEvents_ChangeEventHandler();
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
     public delegate void MdcCheckBoxEvents_ClickEventHandler();
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
     public delegate void MdcCheckBoxEvents_DblClickEventHandler([System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] MSForms.ReturnBoolean Cancel);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
     public delegate void MdcCheckBoxEvents_ErrorEventHandler([System.Runtime.InteropServices.InAttribute()] System.Int16 Number, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] MSForms.ReturnString Description, [System.Runtime.InteropServices.InAttribute()] System.Int32 SCode, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Source, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string HelpFile, [System.Runtime.InteropServices.InAttribute()] System.Int32 HelpContext, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] MSForms.ReturnBoolean CancelDisplay);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
     public delegate void MdcCheckBoxEvents_KeyDownEventHandler([System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] MSForms.ReturnInteger KeyCode, [System.Runtime.InteropServices.InAttribute()] System.Int16 Shift);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
     public delegate void MdcCheckBoxEvents_KeyPressEventHandler([System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] MSForms.ReturnInteger KeyAscii);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
     public delegate void MdcCheckBoxEvents_KeyUpEventHandler([System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] MSForms.ReturnInteger KeyCode, [System.Runtime.InteropServices.InAttribute()] System.Int16 Shift);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
     public delegate void MdcCheckBoxEvents_MouseDownEventHandler([System.Runtime.InteropServices.InAttribute()] System.Int16 Button, [System.Runtime.InteropServices.InAttribute()] System.Int16 Shift, [System.Runtime.InteropServices.InAttribute()] float X, [System.Runtime.InteropServices.InAttribute()] float Y);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
     public delegate void MdcCheckBoxEvents_MouseMoveEventHandler([System.Runtime.InteropServices.InAttribute()] System.Int16 Button, [System.Runtime.InteropServices.InAttribute()] System.Int16 Shift, [System.Runtime.InteropServices.InAttribute()] float X, [System.Runtime.InteropServices.InAttribute()] float Y);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
     public delegate void MdcCheckBoxEvents_MouseUpEventHandler([System.Runtime.InteropServices.InAttribute()] System.Int16 Button, [System.Runtime.InteropServices.InAttribute()] System.Int16 Shift, [System.Runtime.InteropServices.InAttribute()] float X, [System.Runtime.InteropServices.InAttribute()] float Y);
 }

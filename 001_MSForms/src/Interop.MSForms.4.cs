@@ -47,31 +47,18 @@ namespace MSForms
         void MouseUp([In] System.Int16 Button, [In] System.Int16 Shift, [In] float X, [In] float Y);
     }
 
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcComboEvents_BeforeDragOverEventHandler([In, MarshalAs(UnmanagedType.Interface)] ReturnBoolean Cancel, [In, MarshalAs(UnmanagedType.Interface)] DataObject Data, [In] float X, [In] float Y, [In] fmDragState DragState, [In, MarshalAs(UnmanagedType.Interface)] ReturnEffect Effect, [In] System.Int16 Shift);
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcComboEvents_BeforeDropOrPasteEventHandler([In, MarshalAs(UnmanagedType.Interface)] ReturnBoolean Cancel, [In] fmAction Action, [In, MarshalAs(UnmanagedType.Interface)] DataObject Data, [In] float X, [In] float Y, [In, MarshalAs(UnmanagedType.Interface)] ReturnEffect Effect, [In] System.Int16 Shift);
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcComboEvents_ChangeEventHandler();
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcComboEvents_ClickEventHandler();
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcComboEvents_DblClickEventHandler([In, MarshalAs(UnmanagedType.Interface)] ReturnBoolean Cancel);
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcComboEvents_DropButtonClickEventHandler();
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcComboEvents_ErrorEventHandler([In] System.Int16 Number, [In, MarshalAs(UnmanagedType.Interface)] ReturnString Description, [In] int SCode, [In, MarshalAs(UnmanagedType.BStr)] string Source, [In, MarshalAs(UnmanagedType.BStr)] string HelpFile, [In] int HelpContext, [In, MarshalAs(UnmanagedType.Interface)] ReturnBoolean CancelDisplay);
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcComboEvents_KeyDownEventHandler([In, MarshalAs(UnmanagedType.Interface)] ReturnInteger KeyCode, [In] System.Int16 Shift);
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcComboEvents_KeyPressEventHandler([In, MarshalAs(UnmanagedType.Interface)] ReturnInteger KeyAscii);
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcComboEvents_KeyUpEventHandler([In, MarshalAs(UnmanagedType.Interface)] ReturnInteger KeyCode, [In] System.Int16 Shift);
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcComboEvents_MouseDownEventHandler([In] System.Int16 Button, [In] System.Int16 Shift, [In] float X, [In] float Y);
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcComboEvents_MouseMoveEventHandler([In] System.Int16 Button, [In] System.Int16 Shift, [In] float X, [In] float Y);
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcComboEvents_MouseUpEventHandler([In] System.Int16 Button, [In] System.Int16 Shift, [In] float X, [In] float Y);
 
     [ComImport, TypeLibType((System.Int16)4112), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("8BD21D22-EC42-11CE-9E0D-00AA006002F3")]
@@ -115,28 +102,16 @@ namespace MSForms
         void MouseUp([In] System.Int16 Button, [In] System.Int16 Shift, [In] float X, [In] float Y);
     }
 
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcListEvents_BeforeDragOverEventHandler([In, MarshalAs(UnmanagedType.Interface)] ReturnBoolean Cancel, [In, MarshalAs(UnmanagedType.Interface)] DataObject Data, [In] float X, [In] float Y, [In] fmDragState DragState, [In, MarshalAs(UnmanagedType.Interface)] ReturnEffect Effect, [In] System.Int16 Shift);
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcListEvents_BeforeDropOrPasteEventHandler([In, MarshalAs(UnmanagedType.Interface)] ReturnBoolean Cancel, [In] fmAction Action, [In, MarshalAs(UnmanagedType.Interface)] DataObject Data, [In] float X, [In] float Y, [In, MarshalAs(UnmanagedType.Interface)] ReturnEffect Effect, [In] System.Int16 Shift);
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcListEvents_ChangeEventHandler();
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcListEvents_ClickEventHandler();
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcListEvents_DblClickEventHandler([In, MarshalAs(UnmanagedType.Interface)] ReturnBoolean Cancel);
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcListEvents_ErrorEventHandler([In] System.Int16 Number, [In, MarshalAs(UnmanagedType.Interface)] ReturnString Description, [In] int SCode, [In, MarshalAs(UnmanagedType.BStr)] string Source, [In, MarshalAs(UnmanagedType.BStr)] string HelpFile, [In] int HelpContext, [In, MarshalAs(UnmanagedType.Interface)] ReturnBoolean CancelDisplay);
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcListEvents_KeyDownEventHandler([In, MarshalAs(UnmanagedType.Interface)] ReturnInteger KeyCode, [In] System.Int16 Shift);
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcListEvents_KeyPressEventHandler([In, MarshalAs(UnmanagedType.Interface)] ReturnInteger KeyAscii);
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcListEvents_KeyUpEventHandler([In, MarshalAs(UnmanagedType.Interface)] ReturnInteger KeyCode, [In] System.Int16 Shift);
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcListEvents_MouseDownEventHandler([In] System.Int16 Button, [In] System.Int16 Shift, [In] float X, [In] float Y);
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcListEvents_MouseMoveEventHandler([In] System.Int16 Button, [In] System.Int16 Shift, [In] float X, [In] float Y);
-    [ComVisible(false), TypeLibType((System.Int16)16)]
     public delegate void MdcListEvents_MouseUpEventHandler([In] System.Int16 Button, [In] System.Int16 Shift, [In] float X, [In] float Y);
 }

@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 
 namespace MSForms
 {
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void ImageEvents_MouseDownEventHandler([In] short Button, [In] short Shift, [In] float X, [In] float Y);
 }

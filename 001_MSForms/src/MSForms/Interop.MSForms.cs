@@ -6,51 +6,39 @@ using System.Security;
 namespace MSForms
 {
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcOptionButtonEvents_BeforeDragOverEventHandler([In][MarshalAs(UnmanagedType.Interface)] ReturnBoolean Cancel, [In][MarshalAs(UnmanagedType.Interface)] DataObject Data, [In] float X, [In] float Y, [In] fmDragState DragState, [In][MarshalAs(UnmanagedType.Interface)] ReturnEffect Effect, [In] short Shift);
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcOptionButtonEvents_BeforeDropOrPasteEventHandler([In][MarshalAs(UnmanagedType.Interface)] ReturnBoolean Cancel, [In] fmAction Action, [In][MarshalAs(UnmanagedType.Interface)] DataObject Data, [In] float X, [In] float Y, [In][MarshalAs(UnmanagedType.Interface)] ReturnEffect Effect, [In] short Shift);
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcOptionButtonEvents_ChangeEventHandler();
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcOptionButtonEvents_ClickEventHandler();
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcOptionButtonEvents_DblClickEventHandler([In][MarshalAs(UnmanagedType.Interface)] ReturnBoolean Cancel);
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcOptionButtonEvents_ErrorEventHandler([In] short Number, [In][MarshalAs(UnmanagedType.Interface)] ReturnString Description, [In] int SCode, [In][MarshalAs(UnmanagedType.BStr)] string Source, [In][MarshalAs(UnmanagedType.BStr)] string HelpFile, [In] int HelpContext, [In][MarshalAs(UnmanagedType.Interface)] ReturnBoolean CancelDisplay);
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcOptionButtonEvents_KeyDownEventHandler([In][MarshalAs(UnmanagedType.Interface)] ReturnInteger KeyCode, [In] short Shift);
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcOptionButtonEvents_KeyPressEventHandler([In][MarshalAs(UnmanagedType.Interface)] ReturnInteger KeyAscii);
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcOptionButtonEvents_KeyUpEventHandler([In][MarshalAs(UnmanagedType.Interface)] ReturnInteger KeyCode, [In] short Shift);
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcOptionButtonEvents_MouseDownEventHandler([In] short Button, [In] short Shift, [In] float X, [In] float Y);
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcOptionButtonEvents_MouseMoveEventHandler([In] short Button, [In] short Shift, [In] float X, [In] float Y);
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcOptionButtonEvents_MouseUpEventHandler([In] short Button, [In] short Shift, [In] float X, [In] float Y);
 
 	[ComImport]
@@ -110,51 +98,39 @@ namespace MSForms
 	}
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcTextEvents_BeforeDragOverEventHandler([In][MarshalAs(UnmanagedType.Interface)] ReturnBoolean Cancel, [In][MarshalAs(UnmanagedType.Interface)] DataObject Data, [In] float X, [In] float Y, [In] fmDragState DragState, [In][MarshalAs(UnmanagedType.Interface)] ReturnEffect Effect, [In] short Shift);
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcTextEvents_BeforeDropOrPasteEventHandler([In][MarshalAs(UnmanagedType.Interface)] ReturnBoolean Cancel, [In] fmAction Action, [In][MarshalAs(UnmanagedType.Interface)] DataObject Data, [In] float X, [In] float Y, [In][MarshalAs(UnmanagedType.Interface)] ReturnEffect Effect, [In] short Shift);
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcTextEvents_ChangeEventHandler();
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcTextEvents_DblClickEventHandler([In][MarshalAs(UnmanagedType.Interface)] ReturnBoolean Cancel);
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcTextEvents_DropButtonClickEventHandler();
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcTextEvents_ErrorEventHandler([In] short Number, [In][MarshalAs(UnmanagedType.Interface)] ReturnString Description, [In] int SCode, [In][MarshalAs(UnmanagedType.BStr)] string Source, [In][MarshalAs(UnmanagedType.BStr)] string HelpFile, [In] int HelpContext, [In][MarshalAs(UnmanagedType.Interface)] ReturnBoolean CancelDisplay);
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcTextEvents_KeyDownEventHandler([In][MarshalAs(UnmanagedType.Interface)] ReturnInteger KeyCode, [In] short Shift);
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcTextEvents_KeyPressEventHandler([In][MarshalAs(UnmanagedType.Interface)] ReturnInteger KeyAscii);
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcTextEvents_KeyUpEventHandler([In][MarshalAs(UnmanagedType.Interface)] ReturnInteger KeyCode, [In] short Shift);
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcTextEvents_MouseDownEventHandler([In] short Button, [In] short Shift, [In] float X, [In] float Y);
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcTextEvents_MouseMoveEventHandler([In] short Button, [In] short Shift, [In] float X, [In] float Y);
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void MdcTextEvents_MouseUpEventHandler([In] short Button, [In] short Shift, [In] float X, [In] float Y);
 
 	[ComImport]

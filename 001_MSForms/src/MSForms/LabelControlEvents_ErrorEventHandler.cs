@@ -3,6 +3,5 @@ using System.Runtime.InteropServices;
 namespace MSForms
 {
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void LabelControlEvents_ErrorEventHandler([In] short Number, [MarshalAs(UnmanagedType.Interface), In] ReturnString Description, [In] int SCode, [MarshalAs(UnmanagedType.BStr), In] string Source, [MarshalAs(UnmanagedType.BStr), In] string HelpFile, [In] int HelpContext, [MarshalAs(UnmanagedType.Interface), In] ReturnBoolean CancelDisplay);
 }

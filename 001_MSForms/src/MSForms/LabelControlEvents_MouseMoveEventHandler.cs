@@ -3,6 +3,5 @@ using System.Runtime.InteropServices;
 namespace MSForms
 {
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void LabelControlEvents_MouseMoveEventHandler([In] short Button, [In] short Shift, [In] float X, [In] float Y);
 }

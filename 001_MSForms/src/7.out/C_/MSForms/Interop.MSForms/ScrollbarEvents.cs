@@ -63,42 +63,34 @@ namespace MSForms {
     }
     
     /// ScrollbarEvents_ChangeEventHandler
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void ScrollbarEvents_ChangeEventHandler();
     
     /// ScrollbarEvents_ScrollEventHandler
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void ScrollbarEvents_ScrollEventHandler();
     
     /// ScrollbarEvents_BeforeDragOverEventHandler
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void ScrollbarEvents_BeforeDragOverEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] ReturnBoolean Cancel, [In()] [MarshalAs(UnmanagedType.Interface)] DataObject Data, [In()] float X, [In()] float Y, [In()] fmDragState DragState, [In()] [MarshalAs(UnmanagedType.Interface)] ReturnEffect Effect, [In()] short Shift);
     
     /// ScrollbarEvents_BeforeDropOrPasteEventHandler
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void ScrollbarEvents_BeforeDropOrPasteEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] ReturnBoolean Cancel, [In()] fmAction Action, [In()] [MarshalAs(UnmanagedType.Interface)] DataObject Data, [In()] float X, [In()] float Y, [In()] [MarshalAs(UnmanagedType.Interface)] ReturnEffect Effect, [In()] short Shift);
     
     /// ScrollbarEvents_ErrorEventHandler
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void ScrollbarEvents_ErrorEventHandler([In()] short Number, [In()] [MarshalAs(UnmanagedType.Interface)] ReturnString Description, [In()] int SCode, [In()] [MarshalAs(UnmanagedType.BStr)] string Source, [In()] [MarshalAs(UnmanagedType.BStr)] string HelpFile, [In()] int HelpContext, [In()] [MarshalAs(UnmanagedType.Interface)] ReturnBoolean CancelDisplay);
     
     /// ScrollbarEvents_KeyDownEventHandler
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void ScrollbarEvents_KeyDownEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] ReturnInteger KeyCode, [In()] short Shift);
     
     /// ScrollbarEvents_KeyPressEventHandler
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void ScrollbarEvents_KeyPressEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] ReturnInteger KeyAscii);
     
     /// ScrollbarEvents_KeyUpEventHandler
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void ScrollbarEvents_KeyUpEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] ReturnInteger KeyCode, [In()] short Shift);
 }
