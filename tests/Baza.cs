@@ -29,6 +29,16 @@ static class Baza
 		return veza;
 	}
 
+	public static object Skalar(string putanja, string upit)
+	{
+		OleDbConnection veza = Otvori(putanja);
+		OleDbCommand komanda = veza.CreateCommand();
+		komanda.CommandText = upit;
+		object vrednost = komanda.ExecuteScalar();
+		veza.Close();
+		return vrednost;
+	}
+
 	// a match of league 1 in country 1: "h:g" scores, null where the half-time score is missing
 	public static string Rezultat(string tabela, string liga, string domacin, string gost, string datum, int kolo, string sezona, string poluvreme, string kraj)
 	{

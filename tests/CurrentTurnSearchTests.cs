@@ -19,13 +19,10 @@ public class CurrentTurnSearchTests
 
 	Form Otvori()
 	{
-		string[] podaci = new string[MainWindowTests.Podaci.Length + 4];
-		MainWindowTests.Podaci.CopyTo(podaci, 0);
-		podaci[podaci.Length - 4] = "INSERT INTO Lige VALUES ('1', '2', 'Prva liga', ''); INSERT INTO Timovi VALUES ('A', 'Arsenal', '1'), ('B', 'Brentford', '1')";
-		podaci[podaci.Length - 3] = Baza.Rezultat("TekuceKolo", "1", "Z", "P", Danas.AddDays(1).ToString("yyyy-MM-dd"), 5, "2006", null, "NULL:NULL");
-		podaci[podaci.Length - 2] = Baza.Rezultat("TekuceKolo", "1", "V", "Z", Danas.AddDays(2).ToString("yyyy-MM-dd"), 5, "2006", null, "NULL:NULL");
-		podaci[podaci.Length - 1] = Baza.Rezultat("TekuceKolo", "2", "A", "B", Danas.AddDays(9).ToString("yyyy-MM-dd"), 5, "2006", null, "NULL:NULL");
-		folder.Baza(podaci);
+		folder.Baza(MainWindowTests.PodaciUz("INSERT INTO Lige VALUES ('1', '2', 'Prva liga', ''); INSERT INTO Timovi VALUES ('A', 'Arsenal', '1'), ('B', 'Brentford', '1')",
+			Baza.Rezultat("TekuceKolo", "1", "Z", "P", Danas.AddDays(1).ToString("yyyy-MM-dd"), 5, "2006", null, "NULL:NULL"),
+			Baza.Rezultat("TekuceKolo", "1", "V", "Z", Danas.AddDays(2).ToString("yyyy-MM-dd"), 5, "2006", null, "NULL:NULL"),
+			Baza.Rezultat("TekuceKolo", "2", "A", "B", Danas.AddDays(9).ToString("yyyy-MM-dd"), 5, "2006", null, "NULL:NULL")));
 		CurrentTurnSearch pretraga = new CurrentTurnSearch();
 		pretraga.roditelj = new SoccerSkin2();
 		pretraga.Show();

@@ -22,15 +22,7 @@ public class DownloadTests : IDisposable
 
 	public void Dispose() { ProgramFolder.Odjavi(); }
 
-	object Skalar(string upit)
-	{
-		OleDbConnection veza = Baza.Otvori(baza);
-		OleDbCommand komanda = veza.CreateCommand();
-		komanda.CommandText = upit;
-		object vrednost = komanda.ExecuteScalar();
-		veza.Close();
-		return vrednost;
-	}
+	object Skalar(string upit) { return Baza.Skalar(baza, upit); }
 
 	[Fact]
 	public void AnOkPackageStoresEverySection()

@@ -23,6 +23,15 @@ public class MainWindowTests
 		Baza.Rezultat("TekuceKolo", "1", "Z", "P", "2006-03-29", 5, "2006", null, "NULL:NULL"),
 		Baza.Rezultat("TekuceKolo", "1", "V", "Z", "2006-03-30", 5, "2006", null, "NULL:NULL") };
 
+	// the data above and more rows
+	public static string[] PodaciUz(params string[] redovi)
+	{
+		string[] podaci = new string[Podaci.Length + redovi.Length];
+		Podaci.CopyTo(podaci, 0);
+		redovi.CopyTo(podaci, Podaci.Length);
+		return podaci;
+	}
+
 	readonly ProgramFolder folder;
 
 	public MainWindowTests(ProgramFolder folder) { this.folder = folder; }

@@ -17,12 +17,9 @@ public class ResultsTests
 
 	Form Otvori()
 	{
-		string[] podaci = new string[MainWindowTests.Podaci.Length + 3];
-		MainWindowTests.Podaci.CopyTo(podaci, 0);
-		podaci[podaci.Length - 3] = "INSERT INTO Lige VALUES ('1', '2', 'Prva liga', ''); INSERT INTO Timovi VALUES ('A', 'Arsenal', '1'), ('B', 'Brentford', '1')";
-		podaci[podaci.Length - 2] = Baza.Rezultat("TekuceKolo", "1", "P", "V", "2006-03-31", 5, "2006", "1:0", "1:2");
-		podaci[podaci.Length - 1] = Baza.Rezultat("TekuceKolo", "2", "A", "B", "2006-03-31", 5, "2006", null, "NULL:NULL");
-		folder.Baza(podaci);
+		folder.Baza(MainWindowTests.PodaciUz("INSERT INTO Lige VALUES ('1', '2', 'Prva liga', ''); INSERT INTO Timovi VALUES ('A', 'Arsenal', '1'), ('B', 'Brentford', '1')",
+			Baza.Rezultat("TekuceKolo", "1", "P", "V", "2006-03-31", 5, "2006", "1:0", "1:2"),
+			Baza.Rezultat("TekuceKolo", "2", "A", "B", "2006-03-31", 5, "2006", null, "NULL:NULL")));
 		Results rezultati = new Results();
 		rezultati.Owner = new SoccerSkin2();
 		rezultati.Show();

@@ -18,15 +18,7 @@ public class UpdateTests
 
 	public UpdateTests(ProgramFolder folder) { this.folder = folder; }
 
-	static object Skalar(string upit)
-	{
-		OleDbConnection veza = Baza.Otvori(ProgramFolder.Putanja + "/Soccer.mdb");
-		OleDbCommand komanda = veza.CreateCommand();
-		komanda.CommandText = upit;
-		object vrednost = komanda.ExecuteScalar();
-		veza.Close();
-		return vrednost;
-	}
+	static object Skalar(string upit) { return Baza.Skalar(ProgramFolder.Putanja + "/Soccer.mdb", upit); }
 
 	[Fact]
 	public void SettingsEditsAndSavesTheServiceUrl()

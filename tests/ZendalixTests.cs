@@ -16,13 +16,11 @@ public class ZendalixTests : System.IDisposable
 
 	public ZendalixTests()
 	{
-		string[] podaci = new string[MainWindowTests.Podaci.Length + 3];
-		MainWindowTests.Podaci.CopyTo(podaci, 0);
 		// league 2: A and B level on points, B with the better goal difference
-		podaci[podaci.Length - 3] = "INSERT INTO TimoviLige VALUES ('A', '2', 'Arsenal', '2006'), ('B', '2', 'Brentford', '2006')";
-		podaci[podaci.Length - 2] = Baza.Rezultat("Rezultati", "2", "A", "B", "2006-03-01", 1, "2006", "0:0", "1:0");
-		podaci[podaci.Length - 1] = Baza.Rezultat("Rezultati", "2", "B", "A", "2006-03-08", 2, "2006", "1:0", "2:0");
-		veza = Baza.Otvori(Baza.Napravi(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ZendalixTests")).FullName, podaci));
+		veza = Baza.Otvori(Baza.Napravi(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ZendalixTests")).FullName, MainWindowTests.PodaciUz(
+			"INSERT INTO TimoviLige VALUES ('A', '2', 'Arsenal', '2006'), ('B', '2', 'Brentford', '2006')",
+			Baza.Rezultat("Rezultati", "2", "A", "B", "2006-03-01", 1, "2006", "0:0", "1:0"),
+			Baza.Rezultat("Rezultati", "2", "B", "A", "2006-03-08", 2, "2006", "1:0", "2:0"))));
 	}
 
 	public void Dispose() { veza.Close(); }
