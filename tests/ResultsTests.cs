@@ -20,6 +20,11 @@ public class ResultsTests
 		folder.Baza(MainWindowTests.PodaciUz("INSERT INTO Lige VALUES ('1', '2', 'Prva liga', ''); INSERT INTO Timovi VALUES ('A', 'Arsenal', '1'), ('B', 'Brentford', '1')",
 			Baza.Rezultat("TekuceKolo", "1", "P", "V", "2006-03-31", 5, "2006", "1:0", "1:2"),
 			Baza.Rezultat("TekuceKolo", "2", "A", "B", "2006-03-31", 5, "2006", null, "NULL:NULL")));
+		return Prikazi();
+	}
+
+	static Form Prikazi()
+	{
 		Results rezultati = new Results();
 		rezultati.Owner = new SoccerSkin2();
 		rezultati.Show();
@@ -39,6 +44,20 @@ public class ResultsTests
 		ProgramFolder.Polje<ComboBox>(prozor, "comboBoxSezone").SelectedIndex = 0;
 		ProgramFolder.Polje<ComboBox>(prozor, "comboBoxLastN").SelectedIndex = 3;
 		Meni(prozor, "menuItem20_Click");
+	}
+
+	// the shipped database has no season; of one season, that one is chosen and its leagues listed
+	[Fact]
+	public void OpensOnNoSeasonAndOnOne()
+	{
+		folder.Baza();
+		Prikazi().Dispose();
+		folder.Baza("INSERT INTO Lige VALUES ('1', '1', 'Super liga', '')", "INSERT INTO Sezone VALUES ('2006')", "INSERT INTO TimoviLige VALUES ('P', '1', 'Partizan', '2006')");
+		using (Form prozor = Prikazi())
+		{
+			Assert.Equal("2006", ProgramFolder.Polje<ComboBox>(prozor, "comboBoxSezone").Text);
+			Assert.Equal("Super liga", ProgramFolder.Polje<ComboBox>(prozor, "comboBoxLige").Text);
+		}
 	}
 
 	[Fact]
@@ -67,12 +86,17 @@ public class ResultsTests
 	public void ExcelExportLaysOutEachTurn()
 	{
 		File.Delete("Book1.tsv");
+		string[] izKontekstMenija;
 		using (Form prozor = Otvori())
 		{
 			IzUpita(prozor);
+			ProgramFolder.Polje<MenuItem>(prozor, "menuItem15").PerformClick();
+			izKontekstMenija = File.ReadAllLines("Book1.tsv");
+			File.Delete("Book1.tsv");
 			Meni(prozor, "menuItem18_Click");
 		}
 		string[] redovi = File.ReadAllLines("Book1.tsv");
+		Assert.Equal(redovi, izKontekstMenija);
 		Assert.Equal(12, redovi.Length);
 		Assert.Equal("\t\t\tSuper liga", redovi[1]);
 		Assert.Equal("\tTurn\tDate\tHome\tAway\tHT\tFT\tFirst goal", redovi[2]);

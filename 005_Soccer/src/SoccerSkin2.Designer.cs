@@ -161,25 +161,25 @@ namespace Soccer
 			string[] naslovi = { "1  X  2 :", "1X  X2  12 :", "HT 1  X  2 :", "1-1  1-X  1-2 :", "X-1  X-X  X-2 :", "2-1  2-X  2-2 :",
 				"I>  I=II  II> :", "0-1  0-2  2-3 :", "3+  4+  4-6  5+ :", "IP1+  IP2+  IIP2+ :" };
 			for (int i = 0; i < naslovi.Length; i++)
-				Postavi(new Label(), tabExactOdds, 760, 10 + i * 20, 100, 16, naslovi[i]);
-			this.ExModeFSWin = Postavi(new Label(), tabExactOdds, 860, 10, 40, 16, "");
-			this.ExModeFSDrawn = Postavi(new Label(), tabExactOdds, 900, 10, 40, 16, "");
-			this.ExModeFSLose = Postavi(new Label(), tabExactOdds, 940, 10, 40, 16, "");
-			this.ExMode1X = Postavi(new Label(), tabExactOdds, 860, 30, 40, 16, "");
-			this.ExModeX2 = Postavi(new Label(), tabExactOdds, 900, 30, 40, 16, "");
-			this.ExMode12 = Postavi(new Label(), tabExactOdds, 940, 30, 40, 16, "");
-			this.ExModeP1 = Postavi(new Label(), tabExactOdds, 860, 50, 40, 16, "");
-			this.ExModePX = Postavi(new Label(), tabExactOdds, 900, 50, 40, 16, "");
-			this.ExModeP2 = Postavi(new Label(), tabExactOdds, 940, 50, 40, 16, "");
-			this.ExModePrelazi1 = Postavi(new Label(), tabExactOdds, 860, 70, 130, 16, "");
-			this.ExModePrelaziX = Postavi(new Label(), tabExactOdds, 860, 90, 130, 16, "");
-			this.ExModePrelaz2 = Postavi(new Label(), tabExactOdds, 860, 110, 130, 16, "");
-			this.ExModeFirstMore = Postavi(new Label(), tabExactOdds, 860, 130, 40, 16, "");
-			this.ExModeFirstEven = Postavi(new Label(), tabExactOdds, 900, 130, 40, 16, "");
-			this.ExModeSecondMore = Postavi(new Label(), tabExactOdds, 940, 130, 40, 16, "");
-			this.ExModeGoals1 = Postavi(new Label(), tabExactOdds, 860, 150, 130, 16, "");
-			this.ExModeGoals2 = Postavi(new Label(), tabExactOdds, 860, 170, 130, 16, "");
-			this.ExModeGoalsP = Postavi(new Label(), tabExactOdds, 860, 190, 130, 16, "");
+				Postavi(new Label(), tabExactOdds, 760, 10 + i * 20, 120, 16, naslovi[i]);
+			this.ExModeFSWin = Postavi(new Label(), tabExactOdds, 880, 10, 40, 16, "");
+			this.ExModeFSDrawn = Postavi(new Label(), tabExactOdds, 920, 10, 40, 16, "");
+			this.ExModeFSLose = Postavi(new Label(), tabExactOdds, 960, 10, 40, 16, "");
+			this.ExMode1X = Postavi(new Label(), tabExactOdds, 880, 30, 40, 16, "");
+			this.ExModeX2 = Postavi(new Label(), tabExactOdds, 920, 30, 40, 16, "");
+			this.ExMode12 = Postavi(new Label(), tabExactOdds, 960, 30, 40, 16, "");
+			this.ExModeP1 = Postavi(new Label(), tabExactOdds, 880, 50, 40, 16, "");
+			this.ExModePX = Postavi(new Label(), tabExactOdds, 920, 50, 40, 16, "");
+			this.ExModeP2 = Postavi(new Label(), tabExactOdds, 960, 50, 40, 16, "");
+			this.ExModePrelazi1 = Postavi(new Label(), tabExactOdds, 880, 70, 200, 16, "");
+			this.ExModePrelaziX = Postavi(new Label(), tabExactOdds, 880, 90, 200, 16, "");
+			this.ExModePrelaz2 = Postavi(new Label(), tabExactOdds, 880, 110, 200, 16, "");
+			this.ExModeFirstMore = Postavi(new Label(), tabExactOdds, 880, 130, 40, 16, "");
+			this.ExModeFirstEven = Postavi(new Label(), tabExactOdds, 920, 130, 40, 16, "");
+			this.ExModeSecondMore = Postavi(new Label(), tabExactOdds, 960, 130, 40, 16, "");
+			this.ExModeGoals1 = Postavi(new Label(), tabExactOdds, 880, 150, 200, 16, "");
+			this.ExModeGoals2 = Postavi(new Label(), tabExactOdds, 880, 170, 200, 16, "");
+			this.ExModeGoalsP = Postavi(new Label(), tabExactOdds, 880, 190, 200, 16, "");
 			Postavi(new Label(), tabExactOdds, 270, 192, 110, 16, "Goals min - max");
 			Postavi(new Label(), tabExactOdds, 450, 192, 60, 16, "Odd");
 			Postavi(new Label(), tabExactOdds, 515, 192, 60, 16, "%");
@@ -278,7 +278,7 @@ namespace Soccer
 			// 
 			// SoccerSkin2
 			// 
-			this.ClientSize = new Size(1000, 680);
+			this.ClientSize = new Size(1090, 680);
 			this.Controls.Add(this.tabControl1);
 			this.Menu = this.SoccerMeni;
 			this.Name = "SoccerSkin2";

@@ -8,16 +8,16 @@ using System.Runtime.InteropServices;
 namespace MSForms
 {
     #region Event arguments
-    [ComImport, Guid("82B02370-B5BC-11CF-810F-00A0C9030074"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [ComImport, Guid("82B02371-B5BC-11CF-810F-00A0C9030074"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ReturnBoolean { }
 
-    [ComImport, Guid("82B02371-B5BC-11CF-810F-00A0C9030074"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [ComImport, Guid("82B02372-B5BC-11CF-810F-00A0C9030074"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ReturnString { }
 
-    [ComImport, Guid("82B02372-B5BC-11CF-810F-00A0C9030074"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [ComImport, Guid("82B02370-B5BC-11CF-810F-00A0C9030074"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ReturnInteger { }
 
-    [ComImport, Guid("82B02373-B5BC-11CF-810F-00A0C9030074"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [ComImport, Guid("8A683C91-BA84-11CF-8110-00A0C9030074"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ReturnEffect { }
 
     [ComImport, Guid("EC72F590-F375-11CE-B9E8-00AA006B1A69"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]

@@ -212,6 +212,7 @@ namespace Soccer
 			// 
 			this.menuItem15.Index = 0;
 			this.menuItem15.Text = "To Excell";
+			this.menuItem15.Click += new System.EventHandler(this.menuItem18_Click);
 			// 
 			// menuItem16
 			// 
@@ -693,7 +694,7 @@ namespace Soccer
 			} 
 			rdr.Close();
 
-			comboBoxSezone.SelectedIndex=1;
+			comboBoxSezone.SelectedIndex=Math.Min(1,comboBoxSezone.Items.Count-1);
 			konekcija.Close();
 
 			comboBoxLastN.AddItem("All turns","0");
