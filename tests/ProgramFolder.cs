@@ -10,7 +10,8 @@ using Xunit;
 
 // The program reads its database and pictures from Application.StartupPath, which under the test
 // host is the host's folder: the tests put them there and take them away at the end. No test leaves
-// the program registered: the registry's Software\Soccer is removed before and after.
+// the program registered: before and after, the registry's Software\Soccer and the trial's record are
+// removed and the licence check's flags reset.
 public class ProgramFolder : IDisposable
 {
 	public static readonly string Putanja = Application.StartupPath;
@@ -37,6 +38,8 @@ public class ProgramFolder : IDisposable
 	public static void Odjavi()
 	{
 		Registry.CurrentUser.CreateSubKey("Software").DeleteSubKeyTree("Soccer", false);
+		Registry.CurrentUser.CreateSubKey("Software").DeleteSubKeyTree("SoccerTrial", false);
+		SoccerExe::Soccer.Zendalix._RegistrovanaVerzija = SoccerExe::Soccer.Zendalix._TrialVerzija = false;
 	}
 
 	public void Dispose()

@@ -7,9 +7,11 @@ using Xunit;
 
 // Tools > Registration / Trial and the licence check. No test ends with an accepted licence.
 [Collection("Program")]
-public class RegistrationTests
+public class RegistrationTests : IDisposable
 {
 	public RegistrationTests(ProgramFolder folder) { ProgramFolder.Odjavi(); }
+
+	public void Dispose() { ProgramFolder.Odjavi(); }
 
 	static string Prijavi(bool proba, string korisnik, string lozinka)
 	{
@@ -26,6 +28,16 @@ public class RegistrationTests
 
 	static RegistryKey Soccer() { return Registry.CurrentUser.CreateSubKey("Software").OpenSubKey("Soccer"); }
 
+	// time passes: the stored trial and its record began this many days ago
+	static void ProbaPocela(int dana)
+	{
+		foreach (RegistryKey proba in new[] { Soccer().OpenSubKey("Trial", true), Registry.CurrentUser.OpenSubKey("Software").OpenSubKey("SoccerTrial", true) })
+		{
+			proba.SetValue("Datum", DateTime.Today.AddDays(-dana).ToString());
+			proba.Close();
+		}
+	}
+
 	[Fact]
 	public void OnlyTheSubscriberFilesDataIsAccepted()
 	{
@@ -41,15 +53,30 @@ public class RegistrationTests
 	public void ATrialIsNeverStartedAgainAndExpiresAfter45Days()
 	{
 		ProgramFolder.Pretplatnik("subscriber", "secret");
-		string pocetak = DateTime.Today.AddDays(-60).ToString();
-		RegistryKey proba = Registry.CurrentUser.CreateSubKey("Software").CreateSubKey("Soccer").CreateSubKey("Trial");
-		proba.SetValue("userID", "subscriber");
-		proba.SetValue("lozinka", "secret");
-		proba.SetValue("Datum", pocetak);
+		Assert.Equal("Your data is stored: start the program again.", Prijavi(true, "subscriber", "secret"));
+		ProbaPocela(60);
 		Assert.Equal("The trial has already been started on this computer !", Prijavi(true, "subscriber", "secret"));
-		Assert.Equal(pocetak, Soccer().OpenSubKey("Trial").GetValue("Datum"));
+		Assert.Equal(DateTime.Today.AddDays(-60).ToString(), Soccer().OpenSubKey("Trial").GetValue("Datum"));
 		Assert.False(new Zendalix().Clan_Je_Validan());
 		Assert.Null(Soccer());
 		Assert.False(new Zendalix().DozvoljenoUpdate());
+		// the check removed Software\Soccer; the trial's own record stays
+		Assert.Equal("The trial has already been started on this computer !", Prijavi(true, "subscriber", "secret"));
+		Assert.Null(Soccer().OpenSubKey("Trial"));
+		Assert.Equal(DateTime.Today.AddDays(-60).ToString(), Registry.CurrentUser.OpenSubKey("Software").OpenSubKey("SoccerTrial").GetValue("Datum"));
+	}
+
+	// a registration replaces the trial, so the trial's expiry can't take it; no trial starts beside it
+	[Fact]
+	public void ARegistrationOutlivesTheTrialBeforeItAndRefusesANewOne()
+	{
+		ProgramFolder.Pretplatnik("subscriber", "secret");
+		Prijavi(true, "subscriber", "secret");
+		ProbaPocela(50);
+		Assert.Equal("Your data is stored: start the program again.", Prijavi(false, "subscriber", "secret"));
+		Assert.Null(Soccer().OpenSubKey("Trial"));
+		Assert.Equal("You are already a register member !", Prijavi(true, "subscriber", "secret"));
+		Assert.Null(Soccer().OpenSubKey("Trial"));
+		Assert.True(new Zendalix().Clan_Je_Validan());
 	}
 }

@@ -8,7 +8,9 @@ namespace Soccer
 	/// <summary>
 	/// Tools > Registration and Tools > Trial. Only the user ID and password of the subscriber file
 	/// User.txt that the vendor delivers are accepted; they are stored under HKCU\Software\Soccer\Registracija,
-	/// or for a trial under HKCU\Software\Soccer\Trial with today's date. A trial is started only once.
+	/// or for a trial under HKCU\Software\Soccer\Trial with today's date. A registration replaces the trial.
+	/// A trial is started only once: HKCU\Software\SoccerTrial keeps its date where the removals of
+	/// Software\Soccer (an expired trial, the service's blockade) don't reach.
 	/// </summary>
 	public class Registration : Form
 	{
@@ -65,8 +67,14 @@ namespace Soccer
 				RegistrationLabel.Text = "The data you entered is not valid !";
 				return;
 			}
-			RegistryKey soccer = Registry.CurrentUser.CreateSubKey("Software").CreateSubKey("Soccer");
-			if (Trial && soccer.OpenSubKey("Trial") != null)
+			RegistryKey software = Registry.CurrentUser.CreateSubKey("Software");
+			RegistryKey soccer = software.CreateSubKey("Soccer");
+			if (Trial && soccer.OpenSubKey("Registracija") != null)
+			{
+				RegistrationLabel.Text = "You are already a register member !";
+				return;
+			}
+			if (Trial && (soccer.OpenSubKey("Trial") != null || software.OpenSubKey("SoccerTrial") != null))
 			{
 				RegistrationLabel.Text = "The trial has already been started on this computer !";
 				return;
@@ -75,7 +83,14 @@ namespace Soccer
 			rk.SetValue("userID", korisnik.Text);
 			rk.SetValue("lozinka", lozinka.Text);
 			if (Trial)
+			{
 				rk.SetValue("Datum", DateTime.Today.ToString());
+				RegistryKey zapis = software.CreateSubKey("SoccerTrial");
+				zapis.SetValue("Datum", DateTime.Today.ToString());
+				zapis.Close();
+			}
+			else
+				soccer.DeleteSubKeyTree("Trial", false);
 			rk.Close();
 			RegistrationLabel.Text = "Your data is stored: start the program again.";
 		}
