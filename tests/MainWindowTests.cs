@@ -65,18 +65,24 @@ public class MainWindowTests
 			}
 	}
 
+	// the Search tab's leagues, Super liga and the game 1X2 picked
+	static void IzaberiSuperLigu1X2(SoccerSkin2 prozor)
+	{
+		ListBoxImage lige = Polje<ListBoxImage>(prozor, "ListLige");
+		OleDbConnection veza = Baza.Otvori(ProgramFolder.Putanja + "/Soccer.mdb");
+		new Zendalix().DodajStavkeLige(lige, veza);
+		veza.Close();
+		Izaberi(lige, "Super liga");
+		Izaberi(Polje<ComboBoxImage>(prozor, "ComboGame"), "1X2");
+	}
+
 	[Fact]
 	public void SearchListsTheTeamsForTheBetAndBrowsesTheirGames()
 	{
 		using (SoccerSkin2 prozor = Otvori())
 		using (Dijalozi dijalozi = new Dijalozi())
 		{
-			ListBoxImage lige = Polje<ListBoxImage>(prozor, "ListLige");
-			OleDbConnection veza = Baza.Otvori(ProgramFolder.Putanja + "/Soccer.mdb");
-			new Zendalix().DodajStavkeLige(lige, veza);
-			veza.Close();
-			Izaberi(lige, "Super liga");
-			Izaberi(Polje<ComboBoxImage>(prozor, "ComboGame"), "1X2");
+			IzaberiSuperLigu1X2(prozor);
 			Assert.Equal("1", Tekst(prozor, "ComboTipGame"));
 			ProgramFolder.Pozovi(prozor, "button3_Click", null, System.EventArgs.Empty);
 
@@ -195,6 +201,35 @@ public class MainWindowTests
 			ProgramFolder.Pozovi(prozor, "BorderTabBtn_Click", null, System.EventArgs.Empty);
 			Assert.Equal(new[] { "Out of scope(> 119)" }, dijalozi.Poruke);
 			Assert.Equal("", Tekst(prozor, "GoalsBorder"));
+		}
+	}
+
+	static void Fokus(Form prozor, string grid, string drugi)
+	{
+		prozor.ActiveControl = ProgramFolder.Polje<DataGrid>(prozor, grid);
+		prozor.ActiveControl = ProgramFolder.Polje<Control>(prozor, drugi);
+	}
+
+	// Mono's DataGrid edits its data when it takes or loses the focus, also when it has none
+	[Fact]
+	public void EmptyGridsTakeAndLoseTheFocus()
+	{
+		using (SoccerSkin2 prozor = Otvori())
+		using (CurrentTurnSearch pretraga = new CurrentTurnSearch())
+		using (Dijalozi dijalozi = new Dijalozi())
+		{
+			pretraga.roditelj = prozor;
+			pretraga.Show();
+			Fokus(pretraga, "SearchCurrentTurnGrid", "btnAnalyze");
+			foreach (string ime in new[] { "dataGrid1", "QueryGridPastGames", "QueryGridLeagueTable", "ExModePastGamesGrid", "ExModeLeagueTableGrid", "KvoteGrid" })
+				Fokus(prozor, ime, "tabControl1");
+			// a search that finds teams, then one that finds none (season 2005), takes the past games away
+			IzaberiSuperLigu1X2(prozor);
+			ProgramFolder.Pozovi(prozor, "button3_Click", null, System.EventArgs.Empty);
+			Izaberi(Polje<ComboBoxImage>(prozor, "ComboSezone"), "2005");
+			ProgramFolder.Pozovi(prozor, "button3_Click", null, System.EventArgs.Empty);
+			Assert.Null(Polje<DataGrid>(prozor, "QueryGridPastGames").DataSource);
+			Fokus(prozor, "QueryGridPastGames", "tabControl1");
 		}
 	}
 }

@@ -103,7 +103,7 @@ namespace Soccer
 			this.topNDropDown = new ListAndBoxImageControl.ComboBoxImage();
 			this.label7 = new System.Windows.Forms.Label();
 			this.label6 = new System.Windows.Forms.Label();
-			this.SearchCurrentTurnGrid = new System.Windows.Forms.DataGrid();
+			this.SearchCurrentTurnGrid = new SoccerDataGrid();
 			this.btnAnalyze = new System.Windows.Forms.Button();
 			this.searchProgress = new System.Windows.Forms.ProgressBar();
 			this.groupBox1.SuspendLayout();

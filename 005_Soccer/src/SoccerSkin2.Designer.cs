@@ -118,7 +118,7 @@ namespace Soccer
 			this.button3.Click += new EventHandler(this.button3_Click);
 			this.progressBarSearch = Postavi(new ProgressBar(), tabSearch, 8, 404, 252, 16, "");
 			this.progressBarSearch.Visible = false;
-			this.dataGrid1 = Postavi(new DataGrid(), tabSearch, 270, 10, 560, 200, "");
+			this.dataGrid1 = Postavi(new SoccerDataGrid(), tabSearch, 270, 10, 560, 200, "");
 			this.dataGrid1.MouseDown += new MouseEventHandler(this.dataGrid1_MouseDown);
 			this.dataGrid1.CurrentCellChanged += new EventHandler(this.dataGrid1_CurrentCellChanged);
 			this.dataGrid1.Navigate += new NavigateEventHandler(this.dataGrid1_Navigate);
@@ -127,9 +127,9 @@ namespace Soccer
 			this.button1 = Postavi(new Button(), tabSearch, 840, 40, 60, 24, ">>");
 			this.button1.Click += new EventHandler(this.button1_Click);
 			Postavi(new Label(), tabSearch, 270, 216, 200, 16, "Past games");
-			this.QueryGridPastGames = Postavi(new DataGrid(), tabSearch, 270, 234, 710, 190, "");
+			this.QueryGridPastGames = Postavi(new SoccerDataGrid(), tabSearch, 270, 234, 710, 190, "");
 			Postavi(new Label(), tabSearch, 270, 430, 200, 16, "League table");
-			this.QueryGridLeagueTable = Postavi(new DataGrid(), tabSearch, 270, 448, 710, 190, "");
+			this.QueryGridLeagueTable = Postavi(new SoccerDataGrid(), tabSearch, 270, 448, 710, 190, "");
 
 			// 
 			// Exact odds
@@ -208,12 +208,12 @@ namespace Soccer
 			this.NextAwayAway = Postavi(new ListBox(), groupBoxAway, 180, 18, 160, 74, "");
 			this.panelExModeGrids = Postavi(new Panel(), tabExactOdds, 0, 0, 0, 240, "");
 			this.panelExModeGrids.Dock = DockStyle.Bottom;
-			this.ExModePastGamesGrid = Postavi(new DataGrid(), panelExModeGrids, 0, 0, 0, 0, "");
+			this.ExModePastGamesGrid = Postavi(new SoccerDataGrid(), panelExModeGrids, 0, 0, 0, 0, "");
 			this.ExModePastGamesGrid.Dock = DockStyle.Fill;
 			this.splitter2 = Postavi(new Splitter(), panelExModeGrids, 0, 0, 4, 0, "");
 			this.splitter2.Dock = DockStyle.Left;
 			this.splitter2.SplitterMoved += new SplitterEventHandler(this.splitter2_SplitterMoved);
-			this.ExModeLeagueTableGrid = Postavi(new DataGrid(), panelExModeGrids, 0, 0, 480, 0, "");
+			this.ExModeLeagueTableGrid = Postavi(new SoccerDataGrid(), panelExModeGrids, 0, 0, 480, 0, "");
 			this.ExModeLeagueTableGrid.Dock = DockStyle.Left;
 
 			// 
@@ -231,7 +231,7 @@ namespace Soccer
 			this.OddTabRadBtnAway = Postavi(new RadioButton(), tabOddRecord, 765, 8, 60, 20, "Away");
 			this.FillLeague = Postavi(new Button(), tabOddRecord, 830, 6, 150, 26, "Fill");
 			this.FillLeague.Click += new EventHandler(this.FillLeague_Click);
-			this.KvoteGrid = Postavi(new DataGrid(), tabOddRecord, 8, 40, 972, 330, "");
+			this.KvoteGrid = Postavi(new SoccerDataGrid(), tabOddRecord, 8, 40, 972, 330, "");
 			Postavi(new Label(), tabOddRecord, 8, 382, 140, 16, "League average goals :");
 			this.lblLeagueAverage = Postavi(new Label(), tabOddRecord, 150, 382, 80, 16, "");
 			Postavi(new Label(), tabOddRecord, 205, 405, 60, 16, "Odd");
