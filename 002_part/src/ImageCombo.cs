@@ -129,9 +129,11 @@ namespace ImageCombo
 
 			if (fi.Exists)
 			{
-				Icon ic = new Icon(new Icon(IconList[e.Index].ToString()),16,16);
+				Icon icon = new Icon(IconList[e.Index].ToString());
+				Icon ic = new Icon(icon,16,16);
 				e.Graphics.DrawIcon(ic, new Rectangle(e.Bounds.Left + 2, e.Bounds.Top - 1, 18, 18));
 				ic.Dispose();
+				icon.Dispose();
 			}
 
 			brush.Dispose();
