@@ -41,6 +41,7 @@ namespace ListAndBoxImageControl
 
             Brush RedOrangeGradientBrushOver = new LinearGradientBrush(new Rectangle(e.Bounds.Left - 2, e.Bounds.Top, e.Bounds.Width + 2, e.Bounds.Height), StartColorOver, EndColorOver, 0.0f);
             Brush RedOrangeGradientBrushAlternate = new LinearGradientBrush(new Rectangle(e.Bounds.Left - 2, e.Bounds.Top, e.Bounds.Width + 2, e.Bounds.Height), StartColorAlternate, EndColorAlternate, 0.0f);
+            Brush TextBrush = new SolidBrush(this.ForeColor);
 
             if ((e.State & DrawItemState.ComboBoxEdit) == DrawItemState.ComboBoxEdit)
                 if ((e.State & DrawItemState.Focus) == DrawItemState.Focus)
@@ -68,15 +69,16 @@ namespace ListAndBoxImageControl
             {
                 Image img = Image.FromFile(imgPath.FullName);
                 e.Graphics.DrawImage(img, new Rectangle(e.Bounds.Left + 2, e.Bounds.Top - 1, 16, 16));
-                e.Graphics.DrawString(((SlikaDisplayValue)(DataSourceList[e.Index])).Display, e.Font, new SolidBrush(this.ForeColor), new Rectangle(e.Bounds.Left + 20, e.Bounds.Top, e.Bounds.Width - 20, e.Bounds.Height));
+                e.Graphics.DrawString(((SlikaDisplayValue)(DataSourceList[e.Index])).Display, e.Font, TextBrush, new Rectangle(e.Bounds.Left + 20, e.Bounds.Top, e.Bounds.Width - 20, e.Bounds.Height));
                 img.Dispose();
             }
             else
-                e.Graphics.DrawString(((SlikaDisplayValue)(DataSourceList[e.Index])).Display, e.Font, new SolidBrush(this.ForeColor), new Rectangle(e.Bounds.Left + 2, e.Bounds.Top, e.Bounds.Width - 2, e.Bounds.Height));
+                e.Graphics.DrawString(((SlikaDisplayValue)(DataSourceList[e.Index])).Display, e.Font, TextBrush, new Rectangle(e.Bounds.Left + 2, e.Bounds.Top, e.Bounds.Width - 2, e.Bounds.Height));
 
             RedOrangeGradientBrush.Dispose();
             RedOrangeGradientBrushOver.Dispose();
             RedOrangeGradientBrushAlternate.Dispose();
+            TextBrush.Dispose();
         }
 
         public new Color StartColor
