@@ -74,9 +74,11 @@ public class Golovi {
                                                        connectionString);
             this.ConnectionObject.Open();
 
-            IzracunajKvotu(ConnectionObject,SelectUpit,min,max,poluvreme);
-            
-            this.ConnectionObject.Close();
+            try {
+                IzracunajKvotu(ConnectionObject,SelectUpit,min,max,poluvreme);
+            } finally {
+                this.ConnectionObject.Close();
+            }
 
        
 
@@ -99,6 +101,7 @@ public class Golovi {
 
             OleDbDataReader reader = komanda.ExecuteReader();
              int brojGolova;
+            try {
              while (reader.Read()) {
                  if (reader["poluvremeDomacin"] != System.DBNull.Value && reader["poluvremeGost"] != System.DBNull.Value) {
                     ukupnoUtakmica++;
@@ -123,7 +126,9 @@ public class Golovi {
 
                 }
              }
-             reader.Close();
+            } finally {
+                reader.Close();
+            }
 
              if (this.goloviKvota == 0) {
                  this.goloviKvota = Convert.ToDouble(100);
@@ -198,9 +203,11 @@ public class Golovi {
                                                        connectionString);
             this.ConnectionObject.Open();
 
-            IzracunajKvote(ConnectionObject,SelectUpit);
-            
-            this.ConnectionObject.Close();
+            try {
+                IzracunajKvote(ConnectionObject,SelectUpit);
+            } finally {
+                this.ConnectionObject.Close();
+            }
 
         }
 
@@ -220,6 +227,7 @@ public class Golovi {
 
             OleDbDataReader reader = komanda.ExecuteReader();
             int ukupnoUtakmica = 0;
+            try {
         	 while (reader.Read()) {
                 ukupnoUtakmica++;
                 int ishod=Convert.ToInt32(reader["krajDomacin"]) - Convert.ToInt32(reader["krajGost"]);
@@ -234,7 +242,9 @@ public class Golovi {
                 this.IshodMeca[2]++;
             }
             }
-            reader.Close();
+            } finally {
+                reader.Close();
+            }
             
             for (int i = 0; i < 3; i++)
                 if (this.IshodMeca[i] == 0)
@@ -297,9 +307,11 @@ public class Golovi {
                                                        connectionString);
             this.ConnectionObject.Open();
 
-            IzracunajKvote(ConnectionObject,SelectUpit);
-            
-            this.ConnectionObject.Close();
+            try {
+                IzracunajKvote(ConnectionObject,SelectUpit);
+            } finally {
+                this.ConnectionObject.Close();
+            }
 
         }
 
@@ -320,6 +332,7 @@ public class Golovi {
 
             OleDbDataReader reader = komanda.ExecuteReader();
             int ukupnoUtakmica=0;
+            try {
         	while(reader.Read()) {
                 if(reader["poluvremeDomacin"] != System.DBNull.Value && reader["poluvremeGost"] != System.DBNull.Value) {
                     ukupnoUtakmica++;
@@ -364,7 +377,9 @@ public class Golovi {
                 }
             }
 
-            reader.Close();
+            } finally {
+                reader.Close();
+            }
             
             for (int i = 0; i < 3; i++)
                 for (int j = 0; j < 3; j++)
@@ -474,9 +489,11 @@ public class Golovi {
                                                        connectionString);
             this.ConnectionObject.Open();
 
-            this.IzracunajKvote(ConnectionObject,SelectUpit);
-            
-            this.ConnectionObject.Close();
+            try {
+                this.IzracunajKvote(ConnectionObject,SelectUpit);
+            } finally {
+                this.ConnectionObject.Close();
+            }
 
         }
 
@@ -537,6 +554,7 @@ public class Golovi {
 
             OleDbDataReader reader = komanda.ExecuteReader();
             int ukupnoUtakmica = 0;
+            try {
         	 while (reader.Read()) {
                  if (reader["poluvremeDomacin"] != System.DBNull.Value && reader["poluvremeGost"] != System.DBNull.Value) {
 
@@ -556,7 +574,9 @@ public class Golovi {
 
                  }
             }
-            reader.Close();
+            } finally {
+                reader.Close();
+            }
             
             for (int i = 0; i < 3; i++)
                 if (this.VeceManjeJednako[i] == 0)
@@ -596,6 +616,7 @@ public class Golovi {
 
            OleDbDataReader reader = komanda.ExecuteReader();
 
+           try {
            while (reader.Read()) {
                int postignutiGolovi = Convert.ToInt32(reader["krajDomacin"]);
                int primljeniGolovi = Convert.ToInt32(reader["krajGost"]);
@@ -607,7 +628,9 @@ public class Golovi {
                this.Score += postignutiGolovi;
                this.CPrimio += primljeniGolovi;
            }
-           reader.Close();
+           } finally {
+               reader.Close();
+           }
 
        }
 
