@@ -47,6 +47,15 @@ public class DownloadTests : IDisposable
 	}
 
 	[Fact]
+	public void TheFirstTurnNumberComesIntoAnEmptyTurnTable()
+	{
+		Skalar("DELETE FROM Kola");
+		download.DekodirajString("<Error><?>OK;<KrajDela><Broj kola><?>3<KrajDela>", DATEVERSION.zendalix);
+		Assert.Equal(3L, Skalar("Select max(kolo) from Kola"));
+		Assert.Equal(0L, Skalar("Select count(*) from TekuceKolo"));
+	}
+
+	[Fact]
 	public void ARepeatedKeyUpdatesItsRow()
 	{
 		download.DekodirajString("<Error><?>OK;<KrajDela><Zemlje><?>1,Serbia,;<KrajDela><TimoviLige><?>P,1,Partizan,2006;<KrajDela>"

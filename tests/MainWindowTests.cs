@@ -100,6 +100,12 @@ public class MainWindowTests
 			Assert.Equal(3, odigrane.Rows.Count);
 			ProgramFolder.Pozovi(prozor, "button2_Click", null, System.EventArgs.Empty);
 			Assert.Equal(2, ((DataTable)Polje<DataGrid>(prozor, "QueryGridPastGames").DataSource).Rows.Count);
+
+			// more bottom teams than the league has
+			Izaberi(Polje<ListBoxImage>(prozor, "ListLige"), "Super liga");
+			Izaberi(Polje<ComboBoxImage>(prozor, "ComboTopN"), "Bottom 20");
+			ProgramFolder.Pozovi(prozor, "button3_Click", null, System.EventArgs.Empty);
+			Assert.Equal(2, ((DataTable)Polje<DataGrid>(prozor, "dataGrid1").DataSource).Rows.Count);
 			Assert.Empty(dijalozi.Poruke);
 		}
 	}
@@ -176,6 +182,29 @@ public class MainWindowTests
 			Assert.Equal("3      100      100", Tekst(prozor, "HTFTLabel1"));
 			Assert.Equal(new[] { "100", "3", "1.5" }, new[] { Tekst(prozor, "PrvoViseLabel"), Tekst(prozor, "JednakoLabel"), Tekst(prozor, "DrugoViseLabel") });
 			Assert.Empty(dijalozi.Poruke);
+		}
+	}
+
+	// the match of a team that is not among the teams is left out, also on a second Fill; with no current turn Fill does nothing
+	[Fact]
+	public void FillLeavesOutWhatItCannotCompute()
+	{
+		folder.Baza(PodaciUz(Baza.Rezultat("TekuceKolo", "1", "N", "P", "2006-03-31", 5, "2006", null, "NULL:NULL")));
+		using (SoccerSkin2 prozor = new SoccerSkin2())
+		using (Dijalozi dijalozi = new Dijalozi())
+		{
+			prozor.Show();
+			ProgramFolder.Pozovi(prozor, "FillLeague_Click", null, System.EventArgs.Empty);
+			ProgramFolder.Pozovi(prozor, "FillLeague_Click", null, System.EventArgs.Empty);
+			Assert.Equal(2, ((DataTable)Polje<DataGrid>(prozor, "KvoteGrid").DataSource).Rows.Count);
+			Assert.Empty(dijalozi.Poruke);
+		}
+		folder.Baza();
+		using (SoccerSkin2 prozor = new SoccerSkin2())
+		{
+			prozor.Show();
+			ProgramFolder.Pozovi(prozor, "FillLeague_Click", null, System.EventArgs.Empty);
+			Assert.True(Polje<Button>(prozor, "FillLeague").Enabled);
 		}
 	}
 

@@ -2,6 +2,7 @@ extern alias SoccerExe;
 using System;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using SoccerExe::Soccer;
 using Xunit;
@@ -79,6 +80,18 @@ public class ResultsTests
 			IzUpita(prozor);
 			Assert.Equal(" TURN - 2\nZvezda : Vojvodina   0 : 0    1 : 1   \n TURN - 3\nVojvodina : Partizan   0 : 1    0 : 2   \n"
 				+ " TURN - 4\nPartizan : Vojvodina   ? : ?    1 : 1   \n", Tekst(prozor).Text);
+		}
+	}
+
+	// the window opens on season 2005, which has no league: From Query fails, and the next query still runs
+	[Fact]
+	public void AFailedQueryLeavesTheDatabaseToTheNext()
+	{
+		using (Form prozor = Otvori())
+		{
+			Assert.IsType<NullReferenceException>(Assert.Throws<TargetInvocationException>(() => Meni(prozor, "menuItem20_Click")).InnerException);
+			IzUpita(prozor);
+			Assert.StartsWith(" TURN - 2\n", Tekst(prozor).Text);
 		}
 	}
 

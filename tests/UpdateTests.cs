@@ -52,6 +52,24 @@ public class UpdateTests
 		}
 	}
 
+	// DownloadData, as the Update menu's thread runs it: the last words of its progress window, which it closes
+	static string Preuzmi(SoccerSkin2 prozor)
+	{
+		string poruka = null;
+		using (new System.Threading.Timer(delegate
+		{
+			try
+			{
+				foreach (Form forma in prozor.OwnedForms)
+					poruka = ((SoccerExe::Soccer.Update)forma).MessageLabel.Text;
+			}
+			catch (Exception) { } // the list changed while it was read
+		}, null, 0, 50))
+			ProgramFolder.Pozovi(prozor, "DownloadData");
+		Assert.Empty(prozor.OwnedForms);
+		return poruka;
+	}
+
 	[Fact]
 	public void UpdateShowsTheServicesRefusalAndStoresNothing()
 	{
@@ -73,16 +91,14 @@ public class UpdateTests
 				new AppSettings(new OleDbConnection("Data Source=" + ProgramFolder.Putanja + "/Soccer.mdb")).SetValue("ServiceUrl", "http://127.0.0.1:" + port + "/Service1.asmx");
 				ProgramFolder.Pretplatnik("subscriber", "secret");
 				File.Delete("ErrorLog.txt");
-				ProgramFolder.Pozovi(prozor, "DownloadData");
-				Form update = null;
-				foreach (Form forma in Application.OpenForms)
-					if (forma is SoccerExe::Soccer.Update)
-						update = forma;
-				Assert.StartsWith(" Error occured !" + Environment.NewLine + "Licence refused", ((SoccerExe::Soccer.Update)update).MessageLabel.Text);
-				update.Close();
+				Assert.StartsWith(" Error occured !" + Environment.NewLine + "Licence refused", Preuzmi(prozor));
 				Assert.Contains("Error : Licence refused", File.ReadAllText("ErrorLog.txt"));
 				Assert.Equal(1L, Skalar("Select count(*) from Download"));
 				Assert.Equal(0L, Skalar("Select count(*) from Zemlje"));
+				// with no download on record it asks from the first date on
+				Skalar("DELETE FROM Download");
+				Assert.StartsWith(" Error occured !" + Environment.NewLine + "Licence refused", Preuzmi(prozor));
+				Assert.Equal(0L, Skalar("Select count(*) from Download"));
 			}
 			finally
 			{

@@ -499,7 +499,7 @@ namespace Soccer
 			Adapter.Fill(dt);
 			dt.DefaultView.Sort="SifraLige";
 			LigeListBox.AddItem("All leagues in current turn","0");
-			foreach(DataRow row in dt.Rows )
+			foreach(DataRowView row in dt.DefaultView )
 			{
 				LigeListBox.AddItem(row["ImeLige"].ToString(),row["SifraLige"].ToString());
 			}
@@ -507,9 +507,9 @@ namespace Soccer
 		}
 		private void InicijalizujGamesAndTipDropDown()
 		{
-			betGameDropDown.DataSource=games;
 			betGameDropDown.DisplayMember="Name";
 			betGameDropDown.ValueMember="ID";
+			betGameDropDown.DataSource=games;
 			betGameDropDown.SelectedIndex=0;
 
 			tipIsDropDown.DataSource=gameTips;
@@ -640,8 +640,14 @@ namespace Soccer
 			int lastn = Convert.ToInt16(lastNDropDown.SelectedValue);
 
 			OleDbKonekcija.Open();
-			SearchCurrentTurnGrid.DataSource =v.SearchTekuceKolo(ligeString,dt1,dt2,domGost,lastn,topn,top,OleDbKonekcija,gameID,tipID,searchProgress);
-			OleDbKonekcija.Close();
+			try
+			{
+				SearchCurrentTurnGrid.DataSource =v.SearchTekuceKolo(ligeString,dt1,dt2,domGost,lastn,topn,top,OleDbKonekcija,gameID,tipID,searchProgress);
+			}
+			finally
+			{
+				OleDbKonekcija.Close();
+			}
 		}
 		private void FormatirajDataGrid()
 		{

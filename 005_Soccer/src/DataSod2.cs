@@ -41,7 +41,7 @@ namespace Soccer
                 // Ucitavanje poslednjeg UPDATEA
                 string mySelect = "Select download from Download where ID = (Select max(ID) from Download)";
                 myCommand.CommandText = mySelect;
-                poslednji_UPDATE = Convert.ToDateTime(myCommand.ExecuteScalar());
+                poslednji_UPDATE = Convert.ToDateTime(myCommand.ExecuteScalar() ?? poslednji_UPDATE);
                 myConnection.Close();
 
                 //*******************
@@ -119,6 +119,7 @@ namespace Soccer
             }
             catch (Exception ex)
             {
+                myConnection.Close();
                 update.MessageLabel.Text = ex.Message.ToString().ToUpper();
                 update.MessageLabel.Refresh();
                 System.Threading.Thread.Sleep(3000);
@@ -135,12 +136,12 @@ namespace Soccer
                     myCommand.Parameters["download"].Value = Convert.ToDateTime(evikan.Client_NewUpdate);
                     myCommand.ExecuteNonQuery();
                     myConnection.Close();
-
-                    //********************
-                    // Zatvaranje progres Form-e
-                    //*******************
-                    update.Close();
                 }
+
+                //********************
+                // Zatvaranje progres Form-e
+                //*******************
+                update.Close();
                 button3.Enabled = true;
                 button4.Enabled = true;
                 FillLeague.Enabled = true;

@@ -22,8 +22,14 @@ namespace Soccer
 			OleDbConnection dbConn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source=" + System.Windows.Forms.Application.StartupPath + "\\Soccer.mdb;" + "Persist Security Info=False;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER");
 			dbConn.Open();
 			long[,] niz;
-			niz = NapuniUkGol_120(podaci[0],OddModeSezone.Text,Convert.ToInt16(OddTabComboLastN.SelectedValue),dbConn);
-			dbConn.Close();
+			try
+			{
+				niz = NapuniUkGol_120(podaci[0],OddModeSezone.Text,Convert.ToInt16(OddTabComboLastN.SelectedValue),dbConn);
+			}
+			finally
+			{
+				dbConn.Close();
+			}
 			int granica = Convert.ToInt16(this.GoalsBorder.Text);
 			long sumaLass = 0;
 			for ( int i = 0;i < granica;i++ )
@@ -163,144 +169,150 @@ namespace Soccer
 					"Data Source=" + System.Windows.Forms.Application.StartupPath +
 					"\\Soccer.mdb;" + "Persist Security Info=False;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER");
 				pConnexion.Open();
-				Zendalix objvlado = new Zendalix();
-				Igre.Golovi goloviOdd = new Igre.Golovi();
-				Igre.KonacanIshod konacanIshod = new Igre.KonacanIshod();
-				Igre.PoluvremeKraj poluvremeKraj = new Igre.PoluvremeKraj();
-				Igre.PrvoVece prvoVece = new Igre.PrvoVece();
-				if (this.ExModeRadioButtonA.Checked == true)
-					thOdabranaLokacija = Zendalix.HOMEAWAY.away;
-				else if(this.ExModeRadioButtonH.Checked == true)
-					thOdabranaLokacija = Zendalix.HOMEAWAY.home;
-				else
-					thOdabranaLokacija = Zendalix.HOMEAWAY.homeAway;
-				DataTable dobavljenaTabela = objvlado.ExModeUtakmice(timDomacin,
-					timGost, sezona, thOdabranaLokacija,
-					Convert.ToInt32(this.ExModeLastN.SelectedValue.ToString()), pConnexion);
+				try
+				{
+					Zendalix objvlado = new Zendalix();
+					Igre.Golovi goloviOdd = new Igre.Golovi();
+					Igre.KonacanIshod konacanIshod = new Igre.KonacanIshod();
+					Igre.PoluvremeKraj poluvremeKraj = new Igre.PoluvremeKraj();
+					Igre.PrvoVece prvoVece = new Igre.PrvoVece();
+					if (this.ExModeRadioButtonA.Checked == true)
+						thOdabranaLokacija = Zendalix.HOMEAWAY.away;
+					else if(this.ExModeRadioButtonH.Checked == true)
+						thOdabranaLokacija = Zendalix.HOMEAWAY.home;
+					else
+						thOdabranaLokacija = Zendalix.HOMEAWAY.homeAway;
+					DataTable dobavljenaTabela = objvlado.ExModeUtakmice(timDomacin,
+						timGost, sezona, thOdabranaLokacija,
+						Convert.ToInt32(this.ExModeLastN.SelectedValue.ToString()), pConnexion);
 
-				goloviOdd.IzracunajKvotu(dobavljenaTabela,1,10,1);
-				this.ExModeGoalsP.Text =objvlado.FormatString(objvlado.TriDecimale(goloviOdd.goloviKvota).ToString());
-				this.ExModeGoalsP.Text +="          ";
-				goloviOdd.IzracunajKvotu(dobavljenaTabela,2,10,1);
-				this.ExModeGoalsP.Text +=objvlado.FormatString(objvlado.TriDecimale(goloviOdd.goloviKvota).ToString());
-				goloviOdd.IzracunajKvotu(dobavljenaTabela,2,10,2);
-				this.ExModeGoalsP.Text +="          ";
-				this.ExModeGoalsP.Text +=objvlado.FormatString(objvlado.TriDecimale(goloviOdd.goloviKvota).ToString());
+					goloviOdd.IzracunajKvotu(dobavljenaTabela,1,10,1);
+					this.ExModeGoalsP.Text =objvlado.FormatString(objvlado.TriDecimale(goloviOdd.goloviKvota).ToString());
+					this.ExModeGoalsP.Text +="          ";
+					goloviOdd.IzracunajKvotu(dobavljenaTabela,2,10,1);
+					this.ExModeGoalsP.Text +=objvlado.FormatString(objvlado.TriDecimale(goloviOdd.goloviKvota).ToString());
+					goloviOdd.IzracunajKvotu(dobavljenaTabela,2,10,2);
+					this.ExModeGoalsP.Text +="          ";
+					this.ExModeGoalsP.Text +=objvlado.FormatString(objvlado.TriDecimale(goloviOdd.goloviKvota).ToString());
 
-				goloviOdd.IzracunajKvotu(dobavljenaTabela,0,1,0);
-				this.ExModeGoals1.Text =objvlado.FormatString(objvlado.TriDecimale(goloviOdd.goloviKvota).ToString());
-				this.ExModeGoals1.Text +="         ";
-				goloviOdd.IzracunajKvotu(dobavljenaTabela,0,2,0);
-				this.ExModeGoals1.Text +=objvlado.FormatString(objvlado.TriDecimale(goloviOdd.goloviKvota).ToString());
-				this.ExModeGoals1.Text +="        ";
-				goloviOdd.IzracunajKvotu(dobavljenaTabela,2,3,0);
-				this.ExModeGoals1.Text +=objvlado.FormatString(objvlado.TriDecimale(goloviOdd.goloviKvota).ToString());
+					goloviOdd.IzracunajKvotu(dobavljenaTabela,0,1,0);
+					this.ExModeGoals1.Text =objvlado.FormatString(objvlado.TriDecimale(goloviOdd.goloviKvota).ToString());
+					this.ExModeGoals1.Text +="         ";
+					goloviOdd.IzracunajKvotu(dobavljenaTabela,0,2,0);
+					this.ExModeGoals1.Text +=objvlado.FormatString(objvlado.TriDecimale(goloviOdd.goloviKvota).ToString());
+					this.ExModeGoals1.Text +="        ";
+					goloviOdd.IzracunajKvotu(dobavljenaTabela,2,3,0);
+					this.ExModeGoals1.Text +=objvlado.FormatString(objvlado.TriDecimale(goloviOdd.goloviKvota).ToString());
 
-				goloviOdd.IzracunajKvotu(dobavljenaTabela,3,15,0);
-				this.ExModeGoals2.Text =objvlado.FormatString(objvlado.TriDecimale(goloviOdd.goloviKvota).ToString());
-				this.ExModeGoals2.Text +="      ";
-				goloviOdd.IzracunajKvotu(dobavljenaTabela,4,15,0);
-				this.ExModeGoals2.Text +=objvlado.FormatString(objvlado.TriDecimale(goloviOdd.goloviKvota).ToString());
-				this.ExModeGoals2.Text +="       ";
-				goloviOdd.IzracunajKvotu(dobavljenaTabela,4,6,0);
-				this.ExModeGoals2.Text +=objvlado.FormatString(objvlado.TriDecimale(goloviOdd.goloviKvota).ToString());
-				this.ExModeGoals2.Text +="      ";
-				goloviOdd.IzracunajKvotu(dobavljenaTabela,5,15,0);
-				this.ExModeGoals2.Text +=objvlado.FormatString(objvlado.TriDecimale(goloviOdd.goloviKvota).ToString());
+					goloviOdd.IzracunajKvotu(dobavljenaTabela,3,15,0);
+					this.ExModeGoals2.Text =objvlado.FormatString(objvlado.TriDecimale(goloviOdd.goloviKvota).ToString());
+					this.ExModeGoals2.Text +="      ";
+					goloviOdd.IzracunajKvotu(dobavljenaTabela,4,15,0);
+					this.ExModeGoals2.Text +=objvlado.FormatString(objvlado.TriDecimale(goloviOdd.goloviKvota).ToString());
+					this.ExModeGoals2.Text +="       ";
+					goloviOdd.IzracunajKvotu(dobavljenaTabela,4,6,0);
+					this.ExModeGoals2.Text +=objvlado.FormatString(objvlado.TriDecimale(goloviOdd.goloviKvota).ToString());
+					this.ExModeGoals2.Text +="      ";
+					goloviOdd.IzracunajKvotu(dobavljenaTabela,5,15,0);
+					this.ExModeGoals2.Text +=objvlado.FormatString(objvlado.TriDecimale(goloviOdd.goloviKvota).ToString());
 
-				konacanIshod.IzracunajKvote(dobavljenaTabela);
-				this.ExModeFSWin.Text =objvlado.FormatString(konacanIshod.IshodMeca[1].ToString());
-				this.ExModeFSDrawn.Text =objvlado.FormatString(konacanIshod.IshodMeca[0].ToString());
-				this.ExModeFSLose.Text =objvlado.FormatString(konacanIshod.IshodMeca[2].ToString());
+					konacanIshod.IzracunajKvote(dobavljenaTabela);
+					this.ExModeFSWin.Text =objvlado.FormatString(konacanIshod.IshodMeca[1].ToString());
+					this.ExModeFSDrawn.Text =objvlado.FormatString(konacanIshod.IshodMeca[0].ToString());
+					this.ExModeFSLose.Text =objvlado.FormatString(konacanIshod.IshodMeca[2].ToString());
 				
-				this.ExMode12.Text = objvlado.FormatString(objvlado.TriDecimale((konacanIshod.IshodMeca[1] * konacanIshod.IshodMeca[2])/(konacanIshod.IshodMeca[1] + konacanIshod.IshodMeca[2])).ToString());
-				this.ExModeX2.Text = objvlado.FormatString(objvlado.TriDecimale((konacanIshod.IshodMeca[0] * konacanIshod.IshodMeca[2])/(konacanIshod.IshodMeca[0] + konacanIshod.IshodMeca[2])).ToString());
-				this.ExMode1X.Text = objvlado.FormatString(objvlado.TriDecimale((konacanIshod.IshodMeca[1] * konacanIshod.IshodMeca[0])/(konacanIshod.IshodMeca[1] + konacanIshod.IshodMeca[0])).ToString());
+					this.ExMode12.Text = objvlado.FormatString(objvlado.TriDecimale((konacanIshod.IshodMeca[1] * konacanIshod.IshodMeca[2])/(konacanIshod.IshodMeca[1] + konacanIshod.IshodMeca[2])).ToString());
+					this.ExModeX2.Text = objvlado.FormatString(objvlado.TriDecimale((konacanIshod.IshodMeca[0] * konacanIshod.IshodMeca[2])/(konacanIshod.IshodMeca[0] + konacanIshod.IshodMeca[2])).ToString());
+					this.ExMode1X.Text = objvlado.FormatString(objvlado.TriDecimale((konacanIshod.IshodMeca[1] * konacanIshod.IshodMeca[0])/(konacanIshod.IshodMeca[1] + konacanIshod.IshodMeca[0])).ToString());
 
-				prvoVece.IzracunajKvote(dobavljenaTabela);
-				this.ExModeFirstMore.Text =objvlado.FormatString(prvoVece.VeceManjeJednako[1].ToString());
-				this.ExModeFirstEven.Text =objvlado.FormatString(prvoVece.VeceManjeJednako[0].ToString());
-				this.ExModeSecondMore.Text =objvlado.FormatString(prvoVece.VeceManjeJednako[2].ToString());
+					prvoVece.IzracunajKvote(dobavljenaTabela);
+					this.ExModeFirstMore.Text =objvlado.FormatString(prvoVece.VeceManjeJednako[1].ToString());
+					this.ExModeFirstEven.Text =objvlado.FormatString(prvoVece.VeceManjeJednako[0].ToString());
+					this.ExModeSecondMore.Text =objvlado.FormatString(prvoVece.VeceManjeJednako[2].ToString());
 				
-				poluvremeKraj.IzracunajKvote(dobavljenaTabela);
-				this.ExModePrelazi1.Text =objvlado.FormatString(poluvremeKraj.prelazi[1,1].ToString()) + 
-					"         ";
-				this.ExModePrelazi1.Text +=objvlado.FormatString(poluvremeKraj.prelazi[1,0].ToString()) +
-					"        ";
-				this.ExModePrelazi1.Text +=objvlado.FormatString(poluvremeKraj.prelazi[1,2].ToString());
-				this.ExModePrelaz2.Text =objvlado.FormatString(poluvremeKraj.prelazi[2,1].ToString()) +
-					"         ";
-				this.ExModePrelaz2.Text +=objvlado.FormatString(poluvremeKraj.prelazi[2,0].ToString()) +
-					"        ";
-				this.ExModePrelaz2.Text +=objvlado.FormatString(poluvremeKraj.prelazi[2,2].ToString());
-				this.ExModePrelaziX.Text =objvlado.FormatString(poluvremeKraj.prelazi[0,1].ToString()) +
-					"         ";
-				this.ExModePrelaziX.Text +=objvlado.FormatString(poluvremeKraj.prelazi[0,0].ToString()) +
-					"          ";
-				this.ExModePrelaziX.Text +=objvlado.FormatString(poluvremeKraj.prelazi[0,2].ToString());
+					poluvremeKraj.IzracunajKvote(dobavljenaTabela);
+					this.ExModePrelazi1.Text =objvlado.FormatString(poluvremeKraj.prelazi[1,1].ToString()) + 
+						"         ";
+					this.ExModePrelazi1.Text +=objvlado.FormatString(poluvremeKraj.prelazi[1,0].ToString()) +
+						"        ";
+					this.ExModePrelazi1.Text +=objvlado.FormatString(poluvremeKraj.prelazi[1,2].ToString());
+					this.ExModePrelaz2.Text =objvlado.FormatString(poluvremeKraj.prelazi[2,1].ToString()) +
+						"         ";
+					this.ExModePrelaz2.Text +=objvlado.FormatString(poluvremeKraj.prelazi[2,0].ToString()) +
+						"        ";
+					this.ExModePrelaz2.Text +=objvlado.FormatString(poluvremeKraj.prelazi[2,2].ToString());
+					this.ExModePrelaziX.Text =objvlado.FormatString(poluvremeKraj.prelazi[0,1].ToString()) +
+						"         ";
+					this.ExModePrelaziX.Text +=objvlado.FormatString(poluvremeKraj.prelazi[0,0].ToString()) +
+						"          ";
+					this.ExModePrelaziX.Text +=objvlado.FormatString(poluvremeKraj.prelazi[0,2].ToString());
 
-				this.ExModeP1.Text =objvlado.FormatString(objvlado.TriDecimale(
-					(poluvremeKraj.prelazi[1,0] * poluvremeKraj.prelazi[1,1] * poluvremeKraj.prelazi[1,2])/
-					(poluvremeKraj.prelazi[1,1] * poluvremeKraj.prelazi[1,0] + poluvremeKraj.prelazi[1,1] * poluvremeKraj.prelazi[1,2] + 
-					poluvremeKraj.prelazi[1,0] * poluvremeKraj.prelazi[1,2])).ToString());
-				this.ExModeP2.Text =objvlado.FormatString(objvlado.TriDecimale(
-					(poluvremeKraj.prelazi[2,0] * poluvremeKraj.prelazi[2,1] * poluvremeKraj.prelazi[2,2])/
-					(poluvremeKraj.prelazi[2,1] * poluvremeKraj.prelazi[2,0] + poluvremeKraj.prelazi[2,1] * poluvremeKraj.prelazi[2,2] + 
-					poluvremeKraj.prelazi[2,0] * poluvremeKraj.prelazi[2,2])).ToString());
-				this.ExModePX.Text =objvlado.FormatString(objvlado.TriDecimale(
-					(poluvremeKraj.prelazi[0,0] * poluvremeKraj.prelazi[0,1] * poluvremeKraj.prelazi[0,2])/
-					(poluvremeKraj.prelazi[0,1] * poluvremeKraj.prelazi[0,0] + poluvremeKraj.prelazi[0,1] * poluvremeKraj.prelazi[0,2] + 
-					poluvremeKraj.prelazi[0,0] * poluvremeKraj.prelazi[0,2])).ToString());
+					this.ExModeP1.Text =objvlado.FormatString(objvlado.TriDecimale(
+						(poluvremeKraj.prelazi[1,0] * poluvremeKraj.prelazi[1,1] * poluvremeKraj.prelazi[1,2])/
+						(poluvremeKraj.prelazi[1,1] * poluvremeKraj.prelazi[1,0] + poluvremeKraj.prelazi[1,1] * poluvremeKraj.prelazi[1,2] + 
+						poluvremeKraj.prelazi[1,0] * poluvremeKraj.prelazi[1,2])).ToString());
+					this.ExModeP2.Text =objvlado.FormatString(objvlado.TriDecimale(
+						(poluvremeKraj.prelazi[2,0] * poluvremeKraj.prelazi[2,1] * poluvremeKraj.prelazi[2,2])/
+						(poluvremeKraj.prelazi[2,1] * poluvremeKraj.prelazi[2,0] + poluvremeKraj.prelazi[2,1] * poluvremeKraj.prelazi[2,2] + 
+						poluvremeKraj.prelazi[2,0] * poluvremeKraj.prelazi[2,2])).ToString());
+					this.ExModePX.Text =objvlado.FormatString(objvlado.TriDecimale(
+						(poluvremeKraj.prelazi[0,0] * poluvremeKraj.prelazi[0,1] * poluvremeKraj.prelazi[0,2])/
+						(poluvremeKraj.prelazi[0,1] * poluvremeKraj.prelazi[0,0] + poluvremeKraj.prelazi[0,1] * poluvremeKraj.prelazi[0,2] + 
+						poluvremeKraj.prelazi[0,0] * poluvremeKraj.prelazi[0,2])).ToString());
 
-				DataTable table = objvlado.ExModeUtakmice(timDomacin,timGost,sezona,thOdabranaLokacija, Convert.ToInt32(this.ExModeLastN.SelectedValue), pConnexion);
-				DataTable table2 = objvlado.OdigraneUtakmice_IzTabele(table,pConnexion);
-				objvlado.FormatPastGames(this.ExModePastGamesGrid);
-				this.ExModePastGamesGrid.DataSource = table2;
+					DataTable table = objvlado.ExModeUtakmice(timDomacin,timGost,sezona,thOdabranaLokacija, Convert.ToInt32(this.ExModeLastN.SelectedValue), pConnexion);
+					DataTable table2 = objvlado.OdigraneUtakmice_IzTabele(table,pConnexion);
+					objvlado.FormatPastGames(this.ExModePastGamesGrid);
+					this.ExModePastGamesGrid.DataSource = table2;
 
-				this.ExMode12.Refresh();
-				this.ExMode1X.Refresh();
-				this.ExModeX2.Refresh();
+					this.ExMode12.Refresh();
+					this.ExMode1X.Refresh();
+					this.ExModeX2.Refresh();
 
-				this.ExModeFSWin.Refresh(); 
-				this.ExModeFSDrawn.Refresh();
-				this.ExModeFSLose.Refresh(); 
+					this.ExModeFSWin.Refresh(); 
+					this.ExModeFSDrawn.Refresh();
+					this.ExModeFSLose.Refresh(); 
 				
-				this.ExModeFirstMore.Refresh();
-				this.ExModeFirstEven.Refresh();
-				this.ExModeSecondMore.Refresh();
+					this.ExModeFirstMore.Refresh();
+					this.ExModeFirstEven.Refresh();
+					this.ExModeSecondMore.Refresh();
 
-				this.ExModeP1.Refresh(); 
-				this.ExModeP2.Refresh();
-				this.ExModePX.Refresh();
+					this.ExModeP1.Refresh(); 
+					this.ExModeP2.Refresh();
+					this.ExModePX.Refresh();
 
-				this.ExModePrelazi1.Refresh();
-				this.ExModePrelaziX.Refresh();
-				this.ExModePrelaz2.Refresh();
+					this.ExModePrelazi1.Refresh();
+					this.ExModePrelaziX.Refresh();
+					this.ExModePrelaz2.Refresh();
 
-				this.ExModeGoals1.Refresh();
-				this.ExModeGoals2.Refresh(); 
-				this.ExModeGoalsP.Refresh();
+					this.ExModeGoals1.Refresh();
+					this.ExModeGoals2.Refresh(); 
+					this.ExModeGoalsP.Refresh();
 
-				this.ExModePastGamesGrid.Refresh();
+					this.ExModePastGamesGrid.Refresh();
 
-				this.groupBoxHome.Text = "Next games for " + this.listImageDomacin.Text;
-				this.groupBoxAway.Text = "Next games for " + this.listImageGost.Text;
+					this.groupBoxHome.Text = "Next games for " + this.listImageDomacin.Text;
+					this.groupBoxAway.Text = "Next games for " + this.listImageGost.Text;
 
-				this.NextHomeHome.DataSource = objvlado.NextHomeGames(timDomacin,this._SifraLige,sezona,pConnexion);
-				this.NextHomeHome.DisplayMember = "imeTima";
-				this.NextHomeHome.ValueMember = "sifraTima";
-				this.NextAwayHome.DataSource = objvlado.NextAwayGames(timDomacin,this._SifraLige,sezona,pConnexion);
-				this.NextAwayHome.DisplayMember = "imeTima";
-				this.NextAwayHome.ValueMember = "sifraTima";
+					this.NextHomeHome.DataSource = objvlado.NextHomeGames(timDomacin,this._SifraLige,sezona,pConnexion);
+					this.NextHomeHome.DisplayMember = "imeTima";
+					this.NextHomeHome.ValueMember = "sifraTima";
+					this.NextAwayHome.DataSource = objvlado.NextAwayGames(timDomacin,this._SifraLige,sezona,pConnexion);
+					this.NextAwayHome.DisplayMember = "imeTima";
+					this.NextAwayHome.ValueMember = "sifraTima";
 
-				this.NextHomeAway.DataSource = objvlado.NextHomeGames(timGost,this._SifraLige,sezona,pConnexion);
-				this.NextHomeAway.DisplayMember = "imeTima";
-				this.NextHomeAway.ValueMember = "sifraTima";
-				this.NextAwayAway.DataSource = objvlado.NextAwayGames(timGost,this._SifraLige,sezona,pConnexion);
-				this.NextAwayAway.DisplayMember = "imeTima";
-				this.NextAwayAway.ValueMember = "sifraTima";
+					this.NextHomeAway.DataSource = objvlado.NextHomeGames(timGost,this._SifraLige,sezona,pConnexion);
+					this.NextHomeAway.DisplayMember = "imeTima";
+					this.NextHomeAway.ValueMember = "sifraTima";
+					this.NextAwayAway.DataSource = objvlado.NextAwayGames(timGost,this._SifraLige,sezona,pConnexion);
+					this.NextAwayAway.DisplayMember = "imeTima";
+					this.NextAwayAway.ValueMember = "sifraTima";
 
-				pConnexion.Close();
+				}
+				finally
+				{
+					pConnexion.Close();
+				}
 			}
 		}
 
@@ -345,34 +357,40 @@ namespace Soccer
 				"Data Source=" + System.Windows.Forms.Application.StartupPath +
 				"\\Soccer.mdb;" + "Persist Security Info=False;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER");
 			pConnexion.Open();
-			Zendalix objvlado = new Zendalix();
-			Igre.Golovi goloviOdd = new Igre.Golovi();
-			DataTable dobavljenaTabela = objvlado.ExModeUtakmice(timDomacin,
-				timGost, sezona, thOdabranaLokacija,
-				Convert.ToInt32(this.ExModeLastN.SelectedValue), pConnexion);
-
-			if( this.ExModeTxtFMax.Text != "" && this.ExModeTxtFMin.Text != "")
+			try
 			{
-				goloviOdd.IzracunajKvotu(dobavljenaTabela,Convert.ToInt32(this.ExModeTxtFMin.Text),Convert.ToInt32(this.ExModeTxtFMax.Text),1);
-				this.label51.Text = objvlado.FormatString(goloviOdd.goloviKvota.ToString());
-				this.label50.Text = objvlado.FormatString(Convert.ToString(objvlado.TriDecimale(1/goloviOdd.goloviKvota)));
-			}
+				Zendalix objvlado = new Zendalix();
+				Igre.Golovi goloviOdd = new Igre.Golovi();
+				DataTable dobavljenaTabela = objvlado.ExModeUtakmice(timDomacin,
+					timGost, sezona, thOdabranaLokacija,
+					Convert.ToInt32(this.ExModeLastN.SelectedValue), pConnexion);
 
-			if( this.ExModeTxtSMax.Text != "" && this.ExModeTxtSMin.Text != "")
-			{
-				goloviOdd.IzracunajKvotu(dobavljenaTabela,Convert.ToInt32(this.ExModeTxtSMin.Text),Convert.ToInt32(this.ExModeTxtSMax.Text),2);
-				this.label49.Text = objvlado.FormatString(goloviOdd.goloviKvota.ToString());
-				this.label48.Text = objvlado.FormatString(Convert.ToString(objvlado.TriDecimale(1/goloviOdd.goloviKvota)));
-			}
+				if( this.ExModeTxtFMax.Text != "" && this.ExModeTxtFMin.Text != "")
+				{
+					goloviOdd.IzracunajKvotu(dobavljenaTabela,Convert.ToInt32(this.ExModeTxtFMin.Text),Convert.ToInt32(this.ExModeTxtFMax.Text),1);
+					this.label51.Text = objvlado.FormatString(goloviOdd.goloviKvota.ToString());
+					this.label50.Text = objvlado.FormatString(Convert.ToString(objvlado.TriDecimale(1/goloviOdd.goloviKvota)));
+				}
 
-			if( this.ExModeTxtMax.Text != "" && this.ExModeTxtMin.Text != "")
-			{
-				goloviOdd.IzracunajKvotu(dobavljenaTabela,Convert.ToInt32(this.ExModeTxtMin.Text),Convert.ToInt32(this.ExModeTxtMax.Text),0);
-				this.label47.Text = objvlado.FormatString(goloviOdd.goloviKvota.ToString());
-				this.label46.Text = objvlado.FormatString(Convert.ToString(objvlado.TriDecimale(1/goloviOdd.goloviKvota)));
-			}
+				if( this.ExModeTxtSMax.Text != "" && this.ExModeTxtSMin.Text != "")
+				{
+					goloviOdd.IzracunajKvotu(dobavljenaTabela,Convert.ToInt32(this.ExModeTxtSMin.Text),Convert.ToInt32(this.ExModeTxtSMax.Text),2);
+					this.label49.Text = objvlado.FormatString(goloviOdd.goloviKvota.ToString());
+					this.label48.Text = objvlado.FormatString(Convert.ToString(objvlado.TriDecimale(1/goloviOdd.goloviKvota)));
+				}
+
+				if( this.ExModeTxtMax.Text != "" && this.ExModeTxtMin.Text != "")
+				{
+					goloviOdd.IzracunajKvotu(dobavljenaTabela,Convert.ToInt32(this.ExModeTxtMin.Text),Convert.ToInt32(this.ExModeTxtMax.Text),0);
+					this.label47.Text = objvlado.FormatString(goloviOdd.goloviKvota.ToString());
+					this.label46.Text = objvlado.FormatString(Convert.ToString(objvlado.TriDecimale(1/goloviOdd.goloviKvota)));
+				}
 			
-			pConnexion.Close();
+			}
+			finally
+			{
+				pConnexion.Close();
+			}
 		}
 
 		private void GoalsBorder_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)

@@ -73,138 +73,144 @@ namespace Soccer
         {
             OleDbConnection konekcija = new OleDbConnection(Konekcija_String);
             konekcija.Open();
-            ArrayList lista;
-            bool UReduJeSve = false;
-            lista = Split(valueString,KrajDela);
-           
-            for (int i = 0; i < lista.Count; i++)
+            try
             {
-                ArrayList pi = Split(lista[i].ToString(), SepPodataka);
-                #region <Error>
-                if (pi[0].ToString().IndexOf(IsError) > -1)
+                ArrayList lista;
+                bool UReduJeSve = false;
+                lista = Split(valueString,KrajDela);
+           
+                for (int i = 0; i < lista.Count; i++)
                 {
-                    StreamWriter sw = new StreamWriter("ErrorLog.txt", true);
-                    string[] k = pi[1].ToString().Split(SepSlog.ToCharArray());
-                    sw.WriteLine("Datum {0} : ErrorLog", DateTime.Now.ToString());
-                    int j;
-                    for (j = 0; j < k.Length; j++)
+                    ArrayList pi = Split(lista[i].ToString(), SepPodataka);
+                    #region <Error>
+                    if (pi[0].ToString().IndexOf(IsError) > -1)
                     {
-                        if (k[j].Length > 0)
+                        StreamWriter sw = new StreamWriter("ErrorLog.txt", true);
+                        string[] k = pi[1].ToString().Split(SepSlog.ToCharArray());
+                        sw.WriteLine("Datum {0} : ErrorLog", DateTime.Now.ToString());
+                        int j;
+                        for (j = 0; j < k.Length; j++)
                         {
-                            sw.WriteLine("Error : {0}", k[j]);
-                            ErrorMessage = k[j];
+                            if (k[j].Length > 0)
+                            {
+                                sw.WriteLine("Error : {0}", k[j]);
+                                ErrorMessage = k[j];
+                            }
+                            UReduJeSve = UReduJeSve || k[j].Equals("OK");
                         }
-                        UReduJeSve = UReduJeSve || k[j].Equals("OK");
+                        sw.WriteLine("----------------------------------------------------------");
+                        sw.Flush();
+                        sw.Close();
                     }
-                    sw.WriteLine("----------------------------------------------------------");
-                    sw.Flush();
-                    sw.Close();
-                }
-                #endregion
-                #region <Komanda>
-                if (pi[0].ToString().IndexOf(PocetakKomande) > -1)
-                {
-                    if (UReduJeSve)
-                        ObradiKomanda(pi[1].ToString(), konekcija);
-                }
-                #endregion
-                #region <Broj kola>
-                if (pi[0].ToString().IndexOf(BrojKola) > -1)
-                {
-                    if (UReduJeSve)
-                        ObradiBrojKola(pi[1].ToString(), konekcija);
-                }
-                #endregion
-                #region <New Update>
-                if (pi[0].ToString().IndexOf(NewUpdate) > -1)
-                {
-                    if (UReduJeSve)
-                        ObradiNewUpdate(pi[1].ToString(), dateVersion);
-                }
-                #endregion
-                #region <Rezultati>
-                if (pi[0].ToString().IndexOf(PocetakRezultata) > -1)
-                {
-                    if (UReduJeSve)
+                    #endregion
+                    #region <Komanda>
+                    if (pi[0].ToString().IndexOf(PocetakKomande) > -1)
                     {
-                        MessageLabel.Text = "Results .....";
-                        MessageLabel.Refresh();
-                        ObradiRezultate(pi[1].ToString(), konekcija, dateVersion);
-                     }
-                }
-                #endregion
-                #region <TekuceKolo>
-                if (pi[0].ToString().IndexOf(PocetakTekuceKolo) > -1)
-                {
-                    if (UReduJeSve)
-                    {
-                        MessageLabel.Text = "New Turn ......";
-                        MessageLabel.Refresh();
-                        ObradiTekuceKolo(pi[1].ToString(), konekcija, dateVersion);
+                        if (UReduJeSve)
+                            ObradiKomanda(pi[1].ToString(), konekcija);
                     }
-                }
-                #endregion
-                #region <Zemlje>
-                if (pi[0].ToString().IndexOf(PocetakZemlje) > -1)
-                {
-                    if (UReduJeSve)
+                    #endregion
+                    #region <Broj kola>
+                    if (pi[0].ToString().IndexOf(BrojKola) > -1)
                     {
-                        MessageLabel.Text = "Country's....";
-                        MessageLabel.Refresh();
+                        if (UReduJeSve)
+                            ObradiBrojKola(pi[1].ToString(), konekcija);
+                    }
+                    #endregion
+                    #region <New Update>
+                    if (pi[0].ToString().IndexOf(NewUpdate) > -1)
+                    {
+                        if (UReduJeSve)
+                            ObradiNewUpdate(pi[1].ToString(), dateVersion);
+                    }
+                    #endregion
+                    #region <Rezultati>
+                    if (pi[0].ToString().IndexOf(PocetakRezultata) > -1)
+                    {
+                        if (UReduJeSve)
+                        {
+                            MessageLabel.Text = "Results .....";
+                            MessageLabel.Refresh();
+                            ObradiRezultate(pi[1].ToString(), konekcija, dateVersion);
+                         }
+                    }
+                    #endregion
+                    #region <TekuceKolo>
+                    if (pi[0].ToString().IndexOf(PocetakTekuceKolo) > -1)
+                    {
+                        if (UReduJeSve)
+                        {
+                            MessageLabel.Text = "New Turn ......";
+                            MessageLabel.Refresh();
+                            ObradiTekuceKolo(pi[1].ToString(), konekcija, dateVersion);
+                        }
+                    }
+                    #endregion
+                    #region <Zemlje>
+                    if (pi[0].ToString().IndexOf(PocetakZemlje) > -1)
+                    {
+                        if (UReduJeSve)
+                        {
+                            MessageLabel.Text = "Country's....";
+                            MessageLabel.Refresh();
                         
-                        ObradiZemlje(pi[1].ToString(),konekcija);
+                            ObradiZemlje(pi[1].ToString(),konekcija);
+                        }
                     }
-                }
-                #endregion
-                #region <Lige>
-                if (pi[0].ToString().IndexOf(PocetakLige) > -1)
-                {
-                    if (UReduJeSve)
+                    #endregion
+                    #region <Lige>
+                    if (pi[0].ToString().IndexOf(PocetakLige) > -1)
                     {
-                        MessageLabel.Text = "League's ......";
-                        MessageLabel.Refresh();
-                        ObradiLige(pi[1].ToString(), konekcija);
+                        if (UReduJeSve)
+                        {
+                            MessageLabel.Text = "League's ......";
+                            MessageLabel.Refresh();
+                            ObradiLige(pi[1].ToString(), konekcija);
+                        }
                     }
-                }
-                #endregion
-                #region <Timovi>
-                if (pi[0].ToString().IndexOf(PocetakTimovi) > -1)
-                {
-                    if (UReduJeSve)
+                    #endregion
+                    #region <Timovi>
+                    if (pi[0].ToString().IndexOf(PocetakTimovi) > -1)
                     {
-                        MessageLabel.Text = "Team's......";
-                        MessageLabel.Refresh();
-                        ObradiTimove(pi[1].ToString(), konekcija);
+                        if (UReduJeSve)
+                        {
+                            MessageLabel.Text = "Team's......";
+                            MessageLabel.Refresh();
+                            ObradiTimove(pi[1].ToString(), konekcija);
+                        }
                     }
-                }
-                #endregion
+                    #endregion
 
-                #region <TimoviLige>
-                if (pi[0].ToString().IndexOf(PocetakTimoviLige) > -1)
-                {
-                    if (UReduJeSve)
+                    #region <TimoviLige>
+                    if (pi[0].ToString().IndexOf(PocetakTimoviLige) > -1)
                     {
-                        MessageLabel.Text = "Team's and League's crossing data.....";
-                        MessageLabel.Refresh();
-                        ObradiTimoviLige(pi[1].ToString(), konekcija);
+                        if (UReduJeSve)
+                        {
+                            MessageLabel.Text = "Team's and League's crossing data.....";
+                            MessageLabel.Refresh();
+                            ObradiTimoviLige(pi[1].ToString(), konekcija);
+                        }
                     }
-                }
-                #endregion
-                #region <Sezone>
-                if (pi[0].ToString().IndexOf(PocetakSezone) > -1)
-                {
-                    if (UReduJeSve)
+                    #endregion
+                    #region <Sezone>
+                    if (pi[0].ToString().IndexOf(PocetakSezone) > -1)
                     {
-                        MessageLabel.Text = "Season's.....";
-                        MessageLabel.Refresh();
-                        Thread.Sleep(30);
-                        ObradiSezone(pi[1].ToString(), konekcija);
+                        if (UReduJeSve)
+                        {
+                            MessageLabel.Text = "Season's.....";
+                            MessageLabel.Refresh();
+                            Thread.Sleep(30);
+                            ObradiSezone(pi[1].ToString(), konekcija);
+                        }
                     }
+                    #endregion
                 }
-                #endregion
+                Error= !UReduJeSve;
             }
-            konekcija.Close();
-            Error= !UReduJeSve;
+            finally
+            {
+                konekcija.Close();
+            }
         }
         #region <komanda>
         private void ObradiKomanda(string valueString,OleDbConnection konekcija)
@@ -243,7 +249,8 @@ namespace Soccer
                 OleDbCommand cmd = konekcija.CreateCommand();
                 cmd.CommandText = "SELECT MAX(kolo)as MaxKolo FROM Kola";
 
-                int trenutni = System.Convert.ToInt32(cmd.ExecuteScalar());
+                object maxKolo = cmd.ExecuteScalar();
+                int trenutni = maxKolo == DBNull.Value ? 0 : System.Convert.ToInt32(maxKolo);
                 if (trenutni != broj)
                 {
                     cmd.CommandText = "DELETE * FROM TekuceKolo";

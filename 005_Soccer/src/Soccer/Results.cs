@@ -503,34 +503,40 @@ namespace Soccer
 			richTextBox1.Clear();
 		
 			konekcija.Open();
-			komanda=konekcija.CreateCommand();
-
-			DataSet ds = new DataSet();
-			OleDbDataAdapter da = new OleDbDataAdapter("Select * from TekuceKolo order by sifraZemlje,sifraLige",konekcija);
-			da.Fill(ds,"TekuceKolo");
-
-			string sifraLigePrethodna="";
-			string sifraLige="";
-
-			foreach(DataRow red in ds.Tables["TekuceKolo"].Rows)
+			try
 			{
-				sifraLige=red["sifraLige"].ToString();
-				if(sifraLige!=sifraLigePrethodna)
+				komanda=konekcija.CreateCommand();
+
+				DataSet ds = new DataSet();
+				OleDbDataAdapter da = new OleDbDataAdapter("Select * from TekuceKolo order by sifraZemlje,sifraLige",konekcija);
+				da.Fill(ds,"TekuceKolo");
+
+				string sifraLigePrethodna="";
+				string sifraLige="";
+
+				foreach(DataRow red in ds.Tables["TekuceKolo"].Rows)
 				{
-					komanda.CommandText="Select (imeLige) from Lige where sifraLige = ?";
-					komanda.Parameters.Clear();
-					komanda.Parameters.AddWithValue("@sifraLige", sifraLige);
-					richTextBox1.SelectionFont=new Font(richTextBox1.SelectionFont.Name,12,FontStyle.Underline|FontStyle.Bold);
-					richTextBox1.SelectionColor = System.Drawing.Color.Blue;
-					richTextBox1.SelectedText=komanda.ExecuteScalar().ToString();
-					richTextBox1.SelectedText=System.Environment.NewLine;
-				}
-				IspisiRed(red);
+					sifraLige=red["sifraLige"].ToString();
+					if(sifraLige!=sifraLigePrethodna)
+					{
+						komanda.CommandText="Select (imeLige) from Lige where sifraLige = ?";
+						komanda.Parameters.Clear();
+						komanda.Parameters.AddWithValue("@sifraLige", sifraLige);
+						richTextBox1.SelectionFont=new Font(richTextBox1.SelectionFont.Name,12,FontStyle.Underline|FontStyle.Bold);
+						richTextBox1.SelectionColor = System.Drawing.Color.Blue;
+						richTextBox1.SelectedText=komanda.ExecuteScalar().ToString();
+						richTextBox1.SelectedText=System.Environment.NewLine;
+					}
+					IspisiRed(red);
 				
-				sifraLigePrethodna=sifraLige;
+					sifraLigePrethodna=sifraLige;
+				}
+				ds.Clear();
 			}
-			ds.Clear();
-			konekcija.Close();
+			finally
+			{
+				konekcija.Close();
+			}
 			
 		}
 		private void IspisiRed(DataRow utakmica)
@@ -736,55 +742,61 @@ namespace Soccer
 			richTextBox1.Clear();
 
 			konekcija.Open();
-			komanda.Connection=konekcija;
+			try
+			{
+				komanda.Connection=konekcija;
 
-			komanda.CommandText="Select max(kolo) from Rezultati where sifraLige = ? and sezona = ?";
-			komanda.Parameters.Clear();
-			komanda.Parameters.AddWithValue("@sifraLige", comboBoxLige.SelectedValue.ToString());
-			komanda.Parameters.AddWithValue("@sezona", comboBoxSezone.Text);
-			string  krajKola=komanda.ExecuteScalar().ToString();
+				komanda.CommandText="Select max(kolo) from Rezultati where sifraLige = ? and sezona = ?";
+				komanda.Parameters.Clear();
+				komanda.Parameters.AddWithValue("@sifraLige", comboBoxLige.SelectedValue.ToString());
+				komanda.Parameters.AddWithValue("@sezona", comboBoxSezone.Text);
+				string  krajKola=komanda.ExecuteScalar().ToString();
 			
-			dataAdapter.SelectCommand.Connection = konekcija;
-			dataAdapter.SelectCommand.CommandText = "Select * from Rezultati where sifraLige = ? and sezona = ?";
-			dataAdapter.SelectCommand.Parameters.Clear();
-			dataAdapter.SelectCommand.Parameters.AddWithValue("@sifraLige", comboBoxLige.SelectedValue.ToString());
-			dataAdapter.SelectCommand.Parameters.AddWithValue("@sezona", comboBoxSezone.Text);
-			if(System.Convert.ToInt16(comboBoxLastN.SelectedValue)>0&&krajKola!="")
-			{
-				dataAdapter.SelectCommand.CommandText+=" and kolo >"+(System.Convert.ToInt32(System.Convert.ToInt32(krajKola)-System.Convert.ToInt32(comboBoxLastN.SelectedValue))).ToString();
-			}
+				dataAdapter.SelectCommand.Connection = konekcija;
+				dataAdapter.SelectCommand.CommandText = "Select * from Rezultati where sifraLige = ? and sezona = ?";
+				dataAdapter.SelectCommand.Parameters.Clear();
+				dataAdapter.SelectCommand.Parameters.AddWithValue("@sifraLige", comboBoxLige.SelectedValue.ToString());
+				dataAdapter.SelectCommand.Parameters.AddWithValue("@sezona", comboBoxSezone.Text);
+				if(System.Convert.ToInt16(comboBoxLastN.SelectedValue)>0&&krajKola!="")
+				{
+					dataAdapter.SelectCommand.CommandText+=" and kolo >"+(System.Convert.ToInt32(System.Convert.ToInt32(krajKola)-System.Convert.ToInt32(comboBoxLastN.SelectedValue))).ToString();
+				}
 
-			dataAdapter.SelectCommand.CommandText+=" order by kolo,Datum";
+				dataAdapter.SelectCommand.CommandText+=" order by kolo,Datum";
 
-			DataSet ds = new DataSet();
+				DataSet ds = new DataSet();
 
-			dataAdapter.Fill(ds, "Rezultati");
+				dataAdapter.Fill(ds, "Rezultati");
 
-			int sifraKolaPrethodna=0;
-			int sifraKola=0;
+				int sifraKolaPrethodna=0;
+				int sifraKola=0;
 
-			foreach(DataRow utakmica in ds.Tables["Rezultati"].Rows)
-			{
-                try
-                {
-                    sifraKola = System.Convert.ToInt32(utakmica["kolo"].ToString());
-                    if (sifraKola != sifraKolaPrethodna)
-                    {
+				foreach(DataRow utakmica in ds.Tables["Rezultati"].Rows)
+				{
+	                try
+	                {
+	                    sifraKola = System.Convert.ToInt32(utakmica["kolo"].ToString());
+	                    if (sifraKola != sifraKolaPrethodna)
+	                    {
 
-                        richTextBox1.SelectionFont = new Font(richTextBox1.SelectionFont.Name, 12, FontStyle.Underline | FontStyle.Bold);
-                        richTextBox1.SelectionColor = System.Drawing.Color.Blue;
-                        richTextBox1.SelectedText = " TURN - " + sifraKola.ToString();
-                        richTextBox1.SelectedText = System.Environment.NewLine;
-                        sifraKolaPrethodna = sifraKola;
-                    }
-                }
-                catch (Exception ex)
-                {
-                };
+	                        richTextBox1.SelectionFont = new Font(richTextBox1.SelectionFont.Name, 12, FontStyle.Underline | FontStyle.Bold);
+	                        richTextBox1.SelectionColor = System.Drawing.Color.Blue;
+	                        richTextBox1.SelectedText = " TURN - " + sifraKola.ToString();
+	                        richTextBox1.SelectedText = System.Environment.NewLine;
+	                        sifraKolaPrethodna = sifraKola;
+	                    }
+	                }
+	                catch (Exception ex)
+	                {
+	                };
 			   			
-				IspisiRed(utakmica);
+					IspisiRed(utakmica);
+				}
 			}
-			konekcija.Close();
+			finally
+			{
+				konekcija.Close();
+			}
 		}
 
 		private void menuItem4_Click(object sender, System.EventArgs e)

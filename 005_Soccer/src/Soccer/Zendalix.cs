@@ -424,7 +424,14 @@ namespace Soccer
 			int brojacPovoljnih;
 			OleDbDataAdapter adt=new OleDbDataAdapter(strSQL,konekcija);
 			adt.Fill(ds,"Timovi");
-			progresBar.Maximum=ds.Tables["Timovi"].Rows.Count*4-bottom_n;
+			try
+			{
+				progresBar.Maximum=ds.Tables["Timovi"].Rows.Count*4-bottom_n;
+			}
+			catch (Exception)
+			{
+				progresBar.Maximum=3;
+			}
 			progresBar.Step=3;
 			progresBar.Minimum=0;
 			foreach (DataRow dr in ds.Tables["Timovi"].Rows)
@@ -943,13 +950,13 @@ namespace Soccer
 					dr["PrvoManje"]=PrvoV.VeceManjeJednako[2];
 					ProsekGola.IzracunajProsek(ds.Tables["Utakmice"]);
 					dr["ProsekGolovaFT"]=Math.Round(ProsekGola.prosekFT,2);
+					dt.Rows.Add(dr);
 
 
 			}
 			catch (Exception)
 			{
 			}
-				dt.Rows.Add(dr);
 				ds.Tables["Utakmice"].Clear();
 			}
 			
@@ -961,8 +968,14 @@ namespace Soccer
 			konekcija.Open();
 			OleDbDataAdapter adapter=new OleDbDataAdapter(MakeLigeTekucegKola(),konekcija);
 			DataSet ds=new DataSet();
-			adapter.Fill(ds,"LigeTekucegKola");
-			konekcija.Close();
+			try
+			{
+				adapter.Fill(ds,"LigeTekucegKola");
+			}
+			finally
+			{
+				konekcija.Close();
+			}
 			return ds.Tables["LigeTekucegKola"];
 		}
 		private int FTtip(int domacin,int gost)
@@ -1427,6 +1440,7 @@ namespace Soccer
 							}
 							break;
 					}
+					dt.Rows.Add(dr);
 					
 			}
 			catch (Exception e)
@@ -1434,7 +1448,6 @@ namespace Soccer
 				string Poruka;
 				 Poruka=e.Message;
 			}
-				dt.Rows.Add(dr);
 				searchProgress.PerformStep();
 				ds.Tables["Utakmice"].Clear();
 			}
@@ -1638,23 +1651,31 @@ namespace Soccer
 			tabela.CaptionVisible=false;
 
 		}
+		// each picture of the past games' grid is read once and then painted in every cell that shows it
+		private static System.Collections.Hashtable slike=new System.Collections.Hashtable();
+		private static Image Slika(string ime)
+		{
+			if (slike[ime]==null)
+				slike[ime]=Image.FromFile(ime);
+			return (Image)slike[ime];
+		}
 		private Image extendedPastImageFTtip_ImageRequested(object sender, object cellValue, object currentRow)
 		{
 			int tip=Convert.ToInt32(cellValue);
 			if (tip==0)
-				return Image.FromFile("media_pause.png");
+				return Slika("media_pause.png");
 			else if (tip==1)
-				return Image.FromFile("add.png");
+				return Slika("add.png");
 			else
-				return Image.FromFile("delete.png");
+				return Slika("delete.png");
 			
 		}
 		private Image extendedPastUO_ImageRequested(object sender, object cellValue, object currentRow)
 		{
 			if (Convert.ToInt32(cellValue)<3)
-				return Image.FromFile("flag_red.png");
+				return Slika("flag_red.png");
 			else
-				return Image.FromFile("flag_green.png");
+				return Slika("flag_green.png");
 			
 		}
 		public void FormatAnswer(DataGrid tabela)

@@ -173,22 +173,28 @@ namespace Soccer
 
 			OleDbConnection konekcija=new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + System.Windows.Forms.Application.StartupPath+"\\Soccer.mdb" + ";Persist Security Info=False" + ";Jet OLEDB:Database Password=<db-password>");
 			konekcija.Open();
-			Zendalix novi=new Zendalix();
+			try
+			{
+				Zendalix novi=new Zendalix();
 
-			OleDbCommand setCommand=konekcija.CreateCommand();
-			setCommand.CommandText="Select sifra from IgreTip where OznakaIgre = ? and Tip = ?";
-			setCommand.Parameters.AddWithValue("OznakaIgre", ComboGame.Text);
-			setCommand.Parameters.AddWithValue("Tip", ComboTipGame.Text);
-			string upitStr=setCommand.ExecuteScalar().ToString();
-			sifraIgreTip=System.Convert.ToInt32(upitStr);
+				OleDbCommand setCommand=konekcija.CreateCommand();
+				setCommand.CommandText="Select sifra from IgreTip where OznakaIgre = ? and Tip = ?";
+				setCommand.Parameters.AddWithValue("OznakaIgre", ComboGame.Text);
+				setCommand.Parameters.AddWithValue("Tip", ComboTipGame.Text);
+				string upitStr=setCommand.ExecuteScalar().ToString();
+				sifraIgreTip=System.Convert.ToInt32(upitStr);
 
-			sezona=ComboSezone.Text;
-			if(TopN>0)
-				dataGrid1.DataSource=novi.Top_N_WithProgres(TopN, occurency, sifraIgreTip, brojUtakmica, homeAwayT, sezona, ligaS , konekcija , this.progressBarSearch);
-			else
-				dataGrid1.DataSource=novi.Bottom_N_WithProgres(TopN*-1, occurency, sifraIgreTip, brojUtakmica, homeAwayT, sezona, ligaS , konekcija , this.progressBarSearch);
+				sezona=ComboSezone.Text;
+				if(TopN>0)
+					dataGrid1.DataSource=novi.Top_N_WithProgres(TopN, occurency, sifraIgreTip, brojUtakmica, homeAwayT, sezona, ligaS , konekcija , this.progressBarSearch);
+				else
+					dataGrid1.DataSource=novi.Bottom_N_WithProgres(TopN*-1, occurency, sifraIgreTip, brojUtakmica, homeAwayT, sezona, ligaS , konekcija , this.progressBarSearch);
 
-			konekcija.Close();
+			}
+			finally
+			{
+				konekcija.Close();
+			}
 			for(int i=0 ; i<ListLige.Items.Count ; i++)
 			{
 				ListLige.SetSelected(i, false);
@@ -383,118 +389,130 @@ namespace Soccer
 			FillLeague.Enabled=false;
 			OleDbConnection konekcija=new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + Application.StartupPath+"\\Soccer.mdb" + ";Persist Security Info=False" + ";Jet OLEDB:Database Password=<db-password>");
 			konekcija.Open();
-			Zendalix novi=new Zendalix();
-
-			string[] ligaIgr;
-			string for2 = ";";
-			char[] razd1 = for2.ToCharArray();
-			double leagueAverageGoals=0;
-
-			DataTable pomocna;
-			if(OddComboLige.Items.Count==0)
-			{
-
-				pomocna=novi.OddLigeTekucegKola();
-				foreach(DataRow red in pomocna.Rows)
-				{
-					if(red["zastava"].ToString()!="")
-						OddComboLige.AddItem(red["zastava"].ToString() , red["imeLige"].ToString() ,red["sifraLige"].ToString()+";"+red["sezona"].ToString());
-					else
-						OddComboLige.AddItem(red["imeLige"].ToString()  ,red["sifraLige"].ToString()+";"+red["sezona"].ToString());
-				}
-				OddComboLige.SetDataSource();
-
-				OddTabComboLastN.AddItem("All" , "0");
-				OddTabComboLastN.AddItem("Last 12" , "12");
-				OddTabComboLastN.AddItem("Last 6" , "6");
-				OddTabComboLastN.AddItem("Last 3" , "3");
-				OddTabComboLastN.SetDataSource();
-				OddTabRdnBtnHomeAway.Checked=true;
-
-				novi.FormatKvoteTabela(KvoteGrid);
-
-				ligaIgr=OddComboLige.SelectedValue.ToString().Split(razd1);
-				try
-				{
-					KvoteGrid.DataSource=novi.Kvote_2(ligaIgr[0] , OddModeSezone.Text , Zendalix.HOMEAWAY.homeAway , 0 , konekcija);
-					foreach(DataRow red in ((DataTable)KvoteGrid.DataSource).Rows)
-					{
-						leagueAverageGoals+=System.Convert.ToDouble(red["ProsekGolovaFT"]);
-					}
-				}
-				catch(Exception ex)
-				{
-					MessageBox.Show(ex.Message.ToString());
-				}
-				EvaluateOddGoals.Enabled=true;
-				BorderTabBtn.Enabled=true;
-			}
-			else
-			{
-				Zendalix.HOMEAWAY homeAway;
-				if(OddTabRadBtnAway.Checked)
-					homeAway=Zendalix.HOMEAWAY.away;
-				else if(OddTabRadBtnHome.Checked)
-					homeAway=Zendalix.HOMEAWAY.home;
-				else
-					homeAway=Zendalix.HOMEAWAY.homeAway;
-
-				ligaIgr=OddComboLige.SelectedValue.ToString().Split(razd1);
-				
-				try
-				{
-					KvoteGrid.DataSource=novi.Kvote_2(ligaIgr[0] , OddModeSezone.Text , homeAway ,System.Convert.ToInt32(OddTabComboLastN.SelectedValue.ToString()) , konekcija);
-					foreach(DataRow red in ((DataTable)KvoteGrid.DataSource).Rows)
-					{
-						leagueAverageGoals+=System.Convert.ToDouble(red["ProsekGolovaFT"]);
-					}
-
-				}
-				catch(Exception ex)
-				{
-					KvoteGrid.DataSource=null;
-					MessageBox.Show("Greska pri izracunavanju kvota !!" + Environment.NewLine + ex.Message.ToString());
-					FillLeague.Enabled=true;
-				}
-				
-			}
-			goalsMinSeccond.Text="0";
-			goalsMaxSeccond.Text="1";
-			goalsMaxFirst.Text="1";
-			goalsMinFirst.Text="0";
-			goalsMinAll.Text="2";
-			goalsMaxAll.Text="3";
-
-			lblLeagueAverage.Text=leagueAverageGoals.ToString();
-			EvaluateOddGoals_Click(sender , e);
-
-
-			OleDbCommand upit;
-			upit=konekcija.CreateCommand();
-			upit.CommandText="Select max(kolo) from Rezultati where sifraLige = ? and sezona = ? and Not(kolo is Null)";
-			upit.Parameters.AddWithValue("sifraLige", ligaIgr[0]);
-			upit.Parameters.AddWithValue("sezona", OddModeSezone.Text);
-			string osnovaUpitaZaLigu="Select * from Rezultati where sifraLige ='" + ligaIgr[0].Replace("'", "''") + "' and sezona ='"+OddModeSezone.Text.Replace("'", "''") +"' " ;
-			string brojKola=upit.ExecuteScalar().ToString();
-			if(brojKola!="")
-			{
-				int kolo=System.Convert.ToInt32(brojKola);
-				kolo-=System.Convert.ToInt32(OddTabComboLastN.SelectedValue.ToString());
-				if(System.Convert.ToInt32(OddTabComboLastN.SelectedValue.ToString())!=0)
-					osnovaUpitaZaLigu+="and ( kolo >" +kolo + " or kolo = 0)";
-			}
-			
 			try
 			{
-				KvoteZaCeluLigu(konekcija , osnovaUpitaZaLigu);
-			}
-			catch(Exception ex)
-			{
-				MessageBox.Show("Greska u kvotama na nivou Lige !!" + Environment.NewLine + ex.Message.ToString());
-			}
+				Zendalix novi=new Zendalix();
 
-			konekcija.Close();
-			((DataTable)KvoteGrid.DataSource).DefaultView.Sort="Datum";
+				string[] ligaIgr;
+				string for2 = ";";
+				char[] razd1 = for2.ToCharArray();
+				double leagueAverageGoals=0;
+
+				DataTable pomocna;
+				if(OddComboLige.Items.Count==0)
+				{
+
+					pomocna=novi.OddLigeTekucegKola();
+					foreach(DataRow red in pomocna.Rows)
+					{
+						if(red["zastava"].ToString()!="")
+							OddComboLige.AddItem(red["zastava"].ToString() , red["imeLige"].ToString() ,red["sifraLige"].ToString()+";"+red["sezona"].ToString());
+						else
+							OddComboLige.AddItem(red["imeLige"].ToString()  ,red["sifraLige"].ToString()+";"+red["sezona"].ToString());
+					}
+					OddComboLige.SetDataSource();
+					if(OddComboLige.Items.Count==0)
+					{
+						FillLeague.Enabled=true;
+						return;
+					}
+
+					OddTabComboLastN.AddItem("All" , "0");
+					OddTabComboLastN.AddItem("Last 12" , "12");
+					OddTabComboLastN.AddItem("Last 6" , "6");
+					OddTabComboLastN.AddItem("Last 3" , "3");
+					OddTabComboLastN.SetDataSource();
+					OddTabRdnBtnHomeAway.Checked=true;
+
+					novi.FormatKvoteTabela(KvoteGrid);
+
+					ligaIgr=OddComboLige.SelectedValue.ToString().Split(razd1);
+					try
+					{
+						KvoteGrid.DataSource=novi.Kvote_2(ligaIgr[0] , OddModeSezone.Text , Zendalix.HOMEAWAY.homeAway , 0 , konekcija);
+						foreach(DataRow red in ((DataTable)KvoteGrid.DataSource).Rows)
+						{
+							leagueAverageGoals+=System.Convert.ToDouble(red["ProsekGolovaFT"]);
+						}
+					}
+					catch(Exception ex)
+					{
+						MessageBox.Show(ex.Message.ToString());
+					}
+					EvaluateOddGoals.Enabled=true;
+					BorderTabBtn.Enabled=true;
+				}
+				else
+				{
+					Zendalix.HOMEAWAY homeAway;
+					if(OddTabRadBtnAway.Checked)
+						homeAway=Zendalix.HOMEAWAY.away;
+					else if(OddTabRadBtnHome.Checked)
+						homeAway=Zendalix.HOMEAWAY.home;
+					else
+						homeAway=Zendalix.HOMEAWAY.homeAway;
+
+					ligaIgr=OddComboLige.SelectedValue.ToString().Split(razd1);
+				
+					try
+					{
+						KvoteGrid.DataSource=novi.Kvote_2(ligaIgr[0] , OddModeSezone.Text , homeAway ,System.Convert.ToInt32(OddTabComboLastN.SelectedValue.ToString()) , konekcija);
+						foreach(DataRow red in ((DataTable)KvoteGrid.DataSource).Rows)
+						{
+							leagueAverageGoals+=System.Convert.ToDouble(red["ProsekGolovaFT"]);
+						}
+
+					}
+					catch(Exception ex)
+					{
+						KvoteGrid.DataSource=null;
+						MessageBox.Show("Greska pri izracunavanju kvota !!" + Environment.NewLine + ex.Message.ToString());
+						FillLeague.Enabled=true;
+					}
+				
+				}
+				goalsMinSeccond.Text="0";
+				goalsMaxSeccond.Text="1";
+				goalsMaxFirst.Text="1";
+				goalsMinFirst.Text="0";
+				goalsMinAll.Text="2";
+				goalsMaxAll.Text="3";
+
+				lblLeagueAverage.Text=leagueAverageGoals.ToString();
+				EvaluateOddGoals_Click(sender , e);
+
+
+				OleDbCommand upit;
+				upit=konekcija.CreateCommand();
+				upit.CommandText="Select max(kolo) from Rezultati where sifraLige = ? and sezona = ? and Not(kolo is Null)";
+				upit.Parameters.AddWithValue("sifraLige", ligaIgr[0]);
+				upit.Parameters.AddWithValue("sezona", OddModeSezone.Text);
+				string osnovaUpitaZaLigu="Select * from Rezultati where sifraLige ='" + ligaIgr[0].Replace("'", "''") + "' and sezona ='"+OddModeSezone.Text.Replace("'", "''") +"' " ;
+				string brojKola=upit.ExecuteScalar().ToString();
+				if(brojKola!="")
+				{
+					int kolo=System.Convert.ToInt32(brojKola);
+					kolo-=System.Convert.ToInt32(OddTabComboLastN.SelectedValue.ToString());
+					if(System.Convert.ToInt32(OddTabComboLastN.SelectedValue.ToString())!=0)
+						osnovaUpitaZaLigu+="and ( kolo >" +kolo + " or kolo = 0)";
+				}
+			
+				try
+				{
+					KvoteZaCeluLigu(konekcija , osnovaUpitaZaLigu);
+				}
+				catch(Exception ex)
+				{
+					MessageBox.Show("Greska u kvotama na nivou Lige !!" + Environment.NewLine + ex.Message.ToString());
+				}
+
+			}
+			finally
+			{
+				konekcija.Close();
+			}
+			if(KvoteGrid.DataSource!=null)
+				((DataTable)KvoteGrid.DataSource).DefaultView.Sort="Datum";
 			FillLeague.Enabled=true;
 		}
 
@@ -536,50 +554,56 @@ namespace Soccer
 			char[] razd1 = for2.ToCharArray();
 			OleDbConnection konekcija=new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + BazaPath + "\\Soccer.mdb" + ";Persist Security Info=False" + ";Jet OLEDB:Database Password=<db-password>");
 			konekcija.Open();
+			try
+			{
 
-			Igre.Golovi goloviObj=new Igre.Golovi();
-			ligaIgr=OddComboLige.SelectedValue.ToString().Split(razd1);
+				Igre.Golovi goloviObj=new Igre.Golovi();
+				ligaIgr=OddComboLige.SelectedValue.ToString().Split(razd1);
 			
 			
-			OleDbCommand upit;
-			upit=konekcija.CreateCommand();
-			upit.CommandText="Select max(kolo) from Rezultati where sifraLige = ? and sezona = ? and Not(kolo is Null)";
-			upit.Parameters.AddWithValue("sifraLige", ligaIgr[0]);
-			upit.Parameters.AddWithValue("sezona", OddModeSezone.Text);
-			test="Select * from Rezultati where sifraLige ='" + ligaIgr[0].Replace("'", "''") + "' and sezona ='"+OddModeSezone.Text.Replace("'", "''") +"'" ;
-			string kola=upit.ExecuteScalar().ToString();
-			if(kola!="")
-			{
-				int kolo=System.Convert.ToInt32(kola);
-				kolo-=System.Convert.ToInt32(OddTabComboLastN.SelectedValue.ToString());
-				if(System.Convert.ToInt32(OddTabComboLastN.SelectedValue.ToString())!=0)
-					test+="and ( kolo >" +kolo + " or kolo = null)";
-			}
+				OleDbCommand upit;
+				upit=konekcija.CreateCommand();
+				upit.CommandText="Select max(kolo) from Rezultati where sifraLige = ? and sezona = ? and Not(kolo is Null)";
+				upit.Parameters.AddWithValue("sifraLige", ligaIgr[0]);
+				upit.Parameters.AddWithValue("sezona", OddModeSezone.Text);
+				test="Select * from Rezultati where sifraLige ='" + ligaIgr[0].Replace("'", "''") + "' and sezona ='"+OddModeSezone.Text.Replace("'", "''") +"'" ;
+				string kola=upit.ExecuteScalar().ToString();
+				if(kola!="")
+				{
+					int kolo=System.Convert.ToInt32(kola);
+					kolo-=System.Convert.ToInt32(OddTabComboLastN.SelectedValue.ToString());
+					if(System.Convert.ToInt32(OddTabComboLastN.SelectedValue.ToString())!=0)
+						test+="and ( kolo >" +kolo + " or kolo = 0)";
+				}
 
 			
 
-			if(goalsMaxFirst.Text!="" && goalsMinFirst.Text!="")
-			{ 
-				goloviObj.IzracunajKvotu(konekcija, test, System.Convert.ToInt32(goalsMinFirst.Text), System.Convert.ToInt32(goalsMaxFirst.Text), 1);
-				label15.Text=goloviObj.goloviKvota.ToString();
-				label16.Text=System.Convert.ToString(novi.TriDecimale(1/goloviObj.goloviKvota));
-			}
+				if(goalsMaxFirst.Text!="" && goalsMinFirst.Text!="")
+				{ 
+					goloviObj.IzracunajKvotu(konekcija, test, System.Convert.ToInt32(goalsMinFirst.Text), System.Convert.ToInt32(goalsMaxFirst.Text), 1);
+					label15.Text=goloviObj.goloviKvota.ToString();
+					label16.Text=System.Convert.ToString(novi.TriDecimale(1/goloviObj.goloviKvota));
+				}
 
-			if(goalsMinSeccond.Text!="" && goalsMaxSeccond.Text!="")
+				if(goalsMinSeccond.Text!="" && goalsMaxSeccond.Text!="")
+				{
+					goloviObj.IzracunajKvotu(konekcija, test ,System.Convert.ToInt32(goalsMinSeccond.Text), System.Convert.ToInt32(goalsMaxSeccond.Text),2);
+					label17.Text=goloviObj.goloviKvota.ToString();
+					label18.Text=System.Convert.ToString(novi.TriDecimale(1/goloviObj.goloviKvota));
+				}
+
+				if(goalsMinAll.Text!="" && goalsMaxAll.Text!="")
+				{
+					goloviObj.IzracunajKvotu(konekcija, test , System.Convert.ToInt32(goalsMinAll.Text) , System.Convert.ToInt32(goalsMaxAll.Text) , 0);
+					label19.Text=goloviObj.goloviKvota.ToString();
+					label20.Text=System.Convert.ToString(novi.TriDecimale(1/goloviObj.goloviKvota));
+				}
+
+			}
+			finally
 			{
-				goloviObj.IzracunajKvotu(konekcija, test ,System.Convert.ToInt32(goalsMinSeccond.Text), System.Convert.ToInt32(goalsMaxSeccond.Text),2);
-				label17.Text=goloviObj.goloviKvota.ToString();
-				label18.Text=System.Convert.ToString(novi.TriDecimale(1/goloviObj.goloviKvota));
+				konekcija.Close();
 			}
-
-			if(goalsMinAll.Text!="" && goalsMaxAll.Text!="")
-			{
-				goloviObj.IzracunajKvotu(konekcija, test , System.Convert.ToInt32(goalsMinAll.Text) , System.Convert.ToInt32(goalsMaxAll.Text) , 0);
-				label19.Text=goloviObj.goloviKvota.ToString();
-				label20.Text=System.Convert.ToString(novi.TriDecimale(1/goloviObj.goloviKvota));
-			}
-
-			konekcija.Close();
 		}
 
 		#endregion
