@@ -3,7 +3,7 @@ namespace MSForms
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((System.Int16)4112), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("8BD21D32-EC42-11CE-9E0D-00AA006002F3")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("8BD21D32-EC42-11CE-9E0D-00AA006002F3")]
     public interface MdcComboEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -13,7 +13,7 @@ namespace MSForms
         [DispId(4)]
         void BeforeDropOrPaste([In, MarshalAs(UnmanagedType.Interface)] ReturnBoolean Cancel, [In] fmAction Action, [In, MarshalAs(UnmanagedType.Interface)] DataObject Data, [In] float X, [In] float Y, [In, MarshalAs(UnmanagedType.Interface)] ReturnEffect Effect, [In] System.Int16 Shift);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [DispId(2), TypeLibFunc((System.Int16)512)]
+        [DispId(2), TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
         void Change();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(-610)]
@@ -61,7 +61,7 @@ namespace MSForms
     public delegate void MdcComboEvents_MouseMoveEventHandler([In] System.Int16 Button, [In] System.Int16 Shift, [In] float X, [In] float Y);
     public delegate void MdcComboEvents_MouseUpEventHandler([In] System.Int16 Button, [In] System.Int16 Shift, [In] float X, [In] float Y);
 
-    [ComImport, TypeLibType((System.Int16)4112), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("8BD21D22-EC42-11CE-9E0D-00AA006002F3")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("8BD21D22-EC42-11CE-9E0D-00AA006002F3")]
     public interface MdcListEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -74,7 +74,7 @@ namespace MSForms
         [DispId(2)]
         void Change();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [DispId(-610), TypeLibFunc((System.Int16)512)]
+        [DispId(-610), TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
         void Click();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(-601)]

@@ -42,9 +42,9 @@ namespace MSForms
 	public delegate void MdcOptionButtonEvents_MouseUpEventHandler([In] short Button, [In] short Shift, [In] float X, [In] float Y);
 
 	[ComImport]
-	[InterfaceType(2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[Guid("8BD21D52-EC42-11CE-9E0D-00AA006002F3")]
-	[TypeLibType(4112)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface MdcOptionButtonEvents
 	{
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -61,7 +61,7 @@ namespace MSForms
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(-610)]
-		[TypeLibFunc(512)]
+		[TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
 		void Click();
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -134,8 +134,8 @@ namespace MSForms
 	public delegate void MdcTextEvents_MouseUpEventHandler([In] short Button, [In] short Shift, [In] float X, [In] float Y);
 
 	[ComImport]
-	[InterfaceType(2)]
-	[TypeLibType(4112)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	[Guid("8BD21D12-EC42-11CE-9E0D-00AA006002F3")]
 	public interface MdcTextEvents
 	{
@@ -148,7 +148,7 @@ namespace MSForms
 		void BeforeDropOrPaste([In][MarshalAs(UnmanagedType.Interface)] ReturnBoolean Cancel, [In] fmAction Action, [In][MarshalAs(UnmanagedType.Interface)] DataObject Data, [In] float X, [In] float Y, [In][MarshalAs(UnmanagedType.Interface)] ReturnEffect Effect, [In] short Shift);
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[TypeLibFunc(512)]
+		[TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
 		[DispId(2)]
 		void Change();
 

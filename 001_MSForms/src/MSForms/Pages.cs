@@ -8,7 +8,7 @@ namespace MSForms {
     [ComImportAttribute()]
     [GuidAttribute("92E11A03-7358-11CE-80CB-00AA00611080")]
     [DefaultMemberAttribute("Item")]
-    [TypeLibTypeAttribute(((TypeLibTypeFlags) (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface Pages : System.Collections.IEnumerable {
         
         /// 60
@@ -16,7 +16,7 @@ namespace MSForms {
         [DispId(60)]
         int Count {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
-            [TypeLibFuncAttribute(((TypeLibFuncFlags) (TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FNonBrowsable)))]
+            [TypeLibFuncAttribute(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FNonBrowsable)]
             [DispId(60)]
             get;
         }

@@ -9,7 +9,7 @@ namespace MSForms {
     [ComImportAttribute()]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [GuidAttribute("7B020EC2-AF6C-11CE-9F46-00AA00574A4F")]
-    [TypeLibTypeAttribute(((TypeLibTypeFlags) ((TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable))))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface ScrollbarEvents {
         
         /// 3

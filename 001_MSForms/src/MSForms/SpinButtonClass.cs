@@ -15,7 +15,7 @@ namespace MSForms {
         /// -522
         /// put_MouseIcon(IPictureDisp)
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((TypeLibFuncFlags) ((TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind))))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind)]
         [DispId(-522)]
         [SpecialName()]
         public extern virtual void let_MouseIcon([In()] [MarshalAs(UnmanagedType.Interface)] stdole.StdPicture MouseIcon);

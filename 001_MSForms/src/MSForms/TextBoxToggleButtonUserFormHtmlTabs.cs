@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace MSForms
 {
     
-    #region ""
+    #region MSForms.TextBoxClass
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("MSForms.MdcTextEvents\0\0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -41,7 +41,7 @@ namespace MSForms
     }
     #endregion
     
-    #region ""
+    #region MSForms.ToggleButtonClass
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("MSForms.MdcToggleButtonEvents\0\0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -72,7 +72,7 @@ namespace MSForms
     }
     #endregion
     
-    #region ""
+    #region MSForms.UserFormClass
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Reflection.DefaultMemberAttribute("Controls")]
     [System.Runtime.InteropServices.GuidAttribute("C62A69F0-16DC-11CE-9E98-00AA00574A4F")]
@@ -160,7 +160,7 @@ namespace MSForms
     }
     #endregion
     
-    #region ""
+    #region MSForms.WHTMLControlEvents
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
@@ -177,7 +177,7 @@ namespace MSForms
     
     #endregion
     
-    #region ""
+    #region MSForms.WHTMLControlEvents1
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
@@ -194,7 +194,7 @@ namespace MSForms
     
     #endregion
     
-    #region ""
+    #region MSForms.WHTMLControlEvents10
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
@@ -210,18 +210,18 @@ namespace MSForms
     }
     #endregion
     
-    #region ""
+    #region MSForms.WHTMLControlEvents10_ClickEventHandler
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void WHTMLControlEvents10_ClickEventHandler();
     #endregion
     
-    #region ""
+    #region MSForms.WHTMLControlEvents1_ClickEventHandler
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void WHTMLControlEvents1_ClickEventHandler();
     #endregion
     
-    #region ""
+    #region MSForms.WHTMLControlEvents2
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
@@ -238,13 +238,13 @@ namespace MSForms
     
     #endregion
     
-    #region ""
+    #region MSForms.WHTMLControlEvents2_ClickEventHandler
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void WHTMLControlEvents2_ClickEventHandler();
     #endregion
     
-    #region ""
+    #region MSForms.WHTMLControlEvents3
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
@@ -260,13 +260,13 @@ namespace MSForms
     }
     #endregion
     
-    #region ""
+    #region MSForms.WHTMLControlEvents3_ClickEventHandler
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void WHTMLControlEvents3_ClickEventHandler();
     #endregion
     
-    #region ""
+    #region MSForms.WHTMLControlEvents4
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
@@ -283,14 +283,14 @@ namespace MSForms
     
     #endregion
     
-    #region ""
+    #region MSForms.WHTMLControlEvents4_ClickEventHandler
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void WHTMLControlEvents4_ClickEventHandler();
     
     #endregion
     
-    #region ""
+    #region MSForms.WHTMLControlEvents5
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
@@ -307,14 +307,14 @@ namespace MSForms
     
     #endregion
     
-    #region ""
+    #region MSForms.WHTMLControlEvents5_ClickEventHandler
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void WHTMLControlEvents5_ClickEventHandler();
     
     #endregion
     
-    #region ""
+    #region MSForms.WHTMLControlEvents6
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
@@ -331,73 +331,73 @@ namespace MSForms
     
     #endregion
     
-    #region ""
+    #region MSForms.WHTMLControlEvents6_ClickEventHandler
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void WHTMLControlEvents6_ClickEventHandler();
     #endregion
     
-    #region ""
+    #region MSForms.TabStripEvents_ChangeEventHandler
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void TabStripEvents_ChangeEventHandler();
     #endregion
     
-    #region ""
+    #region MSForms.TabStripEvents_ClickEventHandler
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void TabStripEvents_ClickEventHandler([System.Runtime.InteropServices.InAttribute()] int Index);
     #endregion
     
-    #region ""
+    #region MSForms.TabStripEvents_DblClickEventHandler
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void TabStripEvents_DblClickEventHandler([System.Runtime.InteropServices.InAttribute()] int Index, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ReturnBoolean Cancel);
     #endregion
     
-    #region ""
+    #region MSForms.TabStripEvents_ErrorEventHandler
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void TabStripEvents_ErrorEventHandler([System.Runtime.InteropServices.InAttribute()] short Number, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ReturnString Description, [System.Runtime.InteropServices.InAttribute()] int SCode, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Source, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string HelpFile, [System.Runtime.InteropServices.InAttribute()] int HelpContext, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ReturnBoolean CancelDisplay);
     #endregion
     
-    #region ""
+    #region MSForms.TabStripEvents_KeyDownEventHandler
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void TabStripEvents_KeyDownEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ReturnInteger KeyCode, [System.Runtime.InteropServices.InAttribute()] short Shift);
     #endregion
     
-    #region ""
+    #region MSForms.TabStripEvents_KeyPressEventHandler
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void TabStripEvents_KeyPressEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ReturnInteger KeyAscii);
     #endregion
     
-    #region ""
+    #region MSForms.TabStripEvents_KeyUpEventHandler
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void TabStripEvents_KeyUpEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ReturnInteger KeyCode, [System.Runtime.InteropServices.InAttribute()] short Shift);
     #endregion
     
-    #region ""
+    #region MSForms.TabStripEvents_MouseDownEventHandler
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void TabStripEvents_MouseDownEventHandler([System.Runtime.InteropServices.InAttribute()] int Index, [System.Runtime.InteropServices.InAttribute()] short Button, [System.Runtime.InteropServices.InAttribute()] short Shift, [System.Runtime.InteropServices.InAttribute()] float X, [System.Runtime.InteropServices.InAttribute()] float Y);
     #endregion
     
-    #region ""
+    #region MSForms.TabStripEvents_MouseMoveEventHandler
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void TabStripEvents_MouseMoveEventHandler([System.Runtime.InteropServices.InAttribute()] int Index, [System.Runtime.InteropServices.InAttribute()] short Button, [System.Runtime.InteropServices.InAttribute()] short Shift, [System.Runtime.InteropServices.InAttribute()] float X, [System.Runtime.InteropServices.InAttribute()] float Y);
     #endregion
     
-    #region ""
+    #region MSForms.TabStripEvents_MouseUpEventHandler
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void TabStripEvents_MouseUpEventHandler([System.Runtime.InteropServices.InAttribute()] int Index, [System.Runtime.InteropServices.InAttribute()] short Button, [System.Runtime.InteropServices.InAttribute()] short Shift, [System.Runtime.InteropServices.InAttribute()] float X, [System.Runtime.InteropServices.InAttribute()] float Y);
     #endregion
     
-    #region ""
+    #region MSForms.Tabs
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Reflection.DefaultMemberAttribute("Item")]
     [System.Runtime.InteropServices.GuidAttribute("944ACF93-A1E6-11CE-8104-00AA00611080")]
