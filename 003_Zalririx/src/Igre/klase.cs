@@ -131,9 +131,9 @@ public class Golovi {
             }
 
              if (this.goloviKvota == 0) {
-                 this.goloviKvota = Convert.ToDouble(100);
+                 this.goloviKvota = 100;
              } else
-                this.goloviKvota = Convert.ToInt32(ukupnoUtakmica * 100 / this.goloviKvota) / (Convert.ToDouble(100));
+                this.goloviKvota = Convert.ToInt32(ukupnoUtakmica * 100 / this.goloviKvota) / 100.0;
         }
 
 
@@ -180,10 +180,10 @@ public class Golovi {
         }
         if (this.goloviKvota == 0)
         {
-            this.goloviKvota = Convert.ToDouble(100);
+            this.goloviKvota = 100;
         }
         else
-            this.goloviKvota = Convert.ToInt32(ukupnoUtakmica * 100 / this.goloviKvota) / (Convert.ToDouble(100));
+            this.goloviKvota = Convert.ToInt32(ukupnoUtakmica * 100 / this.goloviKvota) / 100.0;
     }
     }
 
@@ -250,7 +250,7 @@ public class Golovi {
                 if (this.IshodMeca[i] == 0)
                     this.IshodMeca[i] = 100;
                 else
-                    this.IshodMeca[i] = Convert.ToInt32((ukupnoUtakmica / (double)this.IshodMeca[i]) * 100) / Convert.ToDouble(100);         
+                    this.IshodMeca[i] = Convert.ToInt32((ukupnoUtakmica / this.IshodMeca[i]) * 100) / 100.0;         
         }
 
         public void IzracunajKvote(DataTable rezultati)
@@ -279,7 +279,7 @@ public class Golovi {
                 if (this.IshodMeca[i] == 0)
                     this.IshodMeca[i] = 100;
                 else
-                    this.IshodMeca[i] = Convert.ToInt32((ukupnoUtakmica/(double)this.IshodMeca[i]) * 100) / Convert.ToDouble(100); 
+                    this.IshodMeca[i] = Convert.ToInt32((ukupnoUtakmica/this.IshodMeca[i]) * 100) / 100.0; 
         }
 
         public void Stampaj() {
@@ -386,7 +386,7 @@ public class Golovi {
                     if (this.prelazi[i, j] == 0)
                         this.prelazi[i, j] = 100;
                     else
-                        this.prelazi[i, j] = Convert.ToInt32((ukupnoUtakmica / (double) this.prelazi[i, j]) * 100) / Convert.ToDouble(100); 
+                        this.prelazi[i, j] = Convert.ToInt32((ukupnoUtakmica / this.prelazi[i, j]) * 100) / 100.0; 
         }
 
         public void IzracunajKvote(DataTable rezultati) {
@@ -457,7 +457,7 @@ public class Golovi {
                     if (this.prelazi[i, j] == 0)
                         this.prelazi[i, j] = 100;
                     else
-                        this.prelazi[i, j] = Convert.ToInt32((ukupnoUtakmica / (double)this.prelazi[i, j]) * 100) / Convert.ToDouble(100); 
+                        this.prelazi[i, j] = Convert.ToInt32((ukupnoUtakmica / this.prelazi[i, j]) * 100) / 100.0; 
         }
 
         public void Stampaj() {
@@ -542,7 +542,7 @@ public class Golovi {
                 if (this.VeceManjeJednako[i] == 0)
                     this.VeceManjeJednako[i] = 100;
                 else
-                    this.VeceManjeJednako[i] = Convert.ToInt32((ukupnoUtakmica / (double)this.VeceManjeJednako[i]) * 100) / Convert.ToDouble(100);
+                    this.VeceManjeJednako[i] = Convert.ToInt32((ukupnoUtakmica / this.VeceManjeJednako[i]) * 100) / 100.0;
         }
 
         public void IzracunajKvote(OleDbConnection otvorenaVeza, string SelectUpit) {
@@ -582,7 +582,7 @@ public class Golovi {
                 if (this.VeceManjeJednako[i] == 0)
                     this.VeceManjeJednako[i] = 100;
                 else
-                    this.VeceManjeJednako[i] = Convert.ToInt32((ukupnoUtakmica / (double) this.VeceManjeJednako[i]) * 100) / Convert.ToDouble(100); 
+                    this.VeceManjeJednako[i] = Convert.ToInt32((ukupnoUtakmica / this.VeceManjeJednako[i]) * 100) / 100.0; 
         }
     }
 
@@ -671,15 +671,15 @@ public class Golovi {
 
          }
          if (utakmicaSaPod > 0) {
-             this.prosekSH /= Convert.ToDouble(utakmicaSaPod);
-             this.prosekFH /= Convert.ToDouble(utakmicaSaPod);
+             this.prosekSH /= utakmicaSaPod;
+             this.prosekFH /= utakmicaSaPod;
          } else {
              this.prosekSH = 0;
              this.prosekFH = 0;
          }
 
          if (ukupnoUtakmica > 0)
-             this.prosekFT /= Convert.ToDouble(ukupnoUtakmica);
+             this.prosekFT /= ukupnoUtakmica;
          else
              this.prosekFT = 0;
      }
