@@ -81,22 +81,22 @@ namespace ListAndBoxImageControl
             TextBrush.Dispose();
         }
 
-        public new Color StartColor
+        public Color StartColor
         {
             set { _sColor = value; }
             get { return _sColor; }
         }
-        public new Color StartColorOver
+        public Color StartColorOver
         {
             set { _sColorO = value; }
             get { return _sColorO; }
         }
-        public new System.Drawing.Color EndColor
+        public System.Drawing.Color EndColor
         {
             set { _eColor = value; }
             get { return _eColor; }
         }
-        public new System.Drawing.Color EndColorOver
+        public System.Drawing.Color EndColorOver
         {
             set { _eColorO = value; }
             get { return _eColorO; }

@@ -65,22 +65,22 @@ namespace ListAndBoxImageControl
             this.DrawItem += new DrawItemEventHandler(ListBoxImage_DrawItem);
         }
 
-        public new System.Drawing.Color StartColor
+        public System.Drawing.Color StartColor
         {
             set { _sColor = value; }
             get { return _sColor; }
         }
-        public new System.Drawing.Color StartColorOver
+        public System.Drawing.Color StartColorOver
         {
             set { _sColorO = value; }
             get { return _sColorO; }
         }
-        public new Color EndColor
+        public Color EndColor
         {
             set { _eColor = value; }
             get { return _eColor; }
         }
-        public new Color EndColorOver
+        public Color EndColorOver
         {
             set { _eColorO = value; }
             get { return _eColorO; }
