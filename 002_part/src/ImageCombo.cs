@@ -19,7 +19,7 @@ namespace ImageCombo
 		string DisplayString;
 		Object selectedObject;
 
-		public string Dispaly
+		public string Display
 		{
 			get{return DisplayString;}
 			set{DisplayString = value;}
@@ -114,7 +114,7 @@ namespace ImageCombo
 
 			RectangleF thisrect = new RectangleF(e.Bounds.Left+20,e.Bounds.Top,e.Bounds.Width-20,e.Bounds.Height);
 
-			String text = ((Stavka)comboBox.Items[e.Index]).Dispaly.ToString();
+			String text = ((Stavka)comboBox.Items[e.Index]).Display;
 
 			try 
 			{
@@ -178,7 +178,7 @@ namespace ImageCombo
 			{
 				comboBox.DataSource			= null;
 				comboBox.DataSource         = DataSourceList;
-				comboBox.DisplayMember      = "Dispaly";
+				comboBox.DisplayMember      = "Display";
 				comboBox.ValueMember        = "SelectionObject";
 			}
 		}
@@ -186,7 +186,7 @@ namespace ImageCombo
 		{
 			newUpdate               = false;
 			comboBox.DataSource     = null;
-			comboBox.DisplayMember  = "Dispaly";
+			comboBox.DisplayMember  = "Display";
 			comboBox.ValueMember    = "SelectionObject";
 			comboBox.DataSource     = DataSourceList;
 		}
