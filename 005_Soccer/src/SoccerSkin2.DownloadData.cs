@@ -19,7 +19,7 @@ namespace Soccer
     {
         private void DownloadData()
         {
-            System.Data.OleDb.OleDbConnection myConnection = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + "\\Soccer.mdb;Persist Security Info=False;Jet OLEDB:Database Password=YOUR_DB_PASSWORD");
+            System.Data.OleDb.OleDbConnection myConnection = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + "\\Soccer.mdb;Persist Security Info=False;Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER");
             System.Data.OleDb.OleDbCommand myCommand = new System.Data.OleDb.OleDbCommand();
             myCommand.Connection = myConnection;
 
@@ -98,7 +98,7 @@ namespace Soccer
                     update.progressUpdate.PerformStep();
                     update.Refresh();
 
-                    evikan.Konekcija_String = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + "\\Soccer.mdb;Persist Security Info=False;Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
+                    evikan.Konekcija_String = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + "\\Soccer.mdb;Persist Security Info=False;Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER";
                     evikan.DekodirajString(temp, DATEVERSION.zendalix);
 
                     if (evikan.Error)
@@ -203,7 +203,7 @@ namespace Soccer
                 update.MessageLabel.Text = "Podatci su skinuti u toku je obrada ....";
                 update.MessageLabel.Refresh();
 
-                evikan.Konekcija_String = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + "\\Soccer.mdb;Persist Security Info=False;Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
+                evikan.Konekcija_String = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + "\\Soccer.mdb;Persist Security Info=False;Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER";
                 evikan.DekodirajString(temp, DATEVERSION.server);
 
                 // Unosenje zadnjeg fajla koji smo skinuli

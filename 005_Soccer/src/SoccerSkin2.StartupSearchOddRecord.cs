@@ -67,7 +67,7 @@ namespace Soccer
             Search.MenuItems.Add(new IconMenuItem("&Current Turn", System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + "/Slike/find.png"), Click_3, Shortcut.None));
 			//End SoccerMeni
 
-			OleDbConnection konekcija=new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + Application.StartupPath+"\\Soccer.mdb" + ";Persist Security Info=False" + ";Jet OLEDB:Database Password=<db-password>");
+			OleDbConnection konekcija=new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + Application.StartupPath+"\\Soccer.mdb" + ";Persist Security Info=False" + ";Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER");
 			konekcija.Open();
 			OleDbCommand upit=konekcija.CreateCommand();
 			Zendalix novi=new Zendalix();
@@ -171,7 +171,7 @@ namespace Soccer
 			else
 				homeAwayT=Zendalix.HOMEAWAY.away;
 
-			OleDbConnection konekcija=new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + System.Windows.Forms.Application.StartupPath+"\\Soccer.mdb" + ";Persist Security Info=False" + ";Jet OLEDB:Database Password=<db-password>");
+			OleDbConnection konekcija=new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + System.Windows.Forms.Application.StartupPath+"\\Soccer.mdb" + ";Persist Security Info=False" + ";Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER");
 			konekcija.Open();
 			try
 			{
@@ -222,7 +222,7 @@ namespace Soccer
 			if(ComboTipGame.Items.Count>0)
 				ComboTipGame.SelectedIndex=0;
 
-			OleDbConnection konekcija=new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + Application.StartupPath+"\\Soccer.mdb" + ";Persist Security Info=False" + ";Jet OLEDB:Database Password=<db-password>");
+			OleDbConnection konekcija=new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + Application.StartupPath+"\\Soccer.mdb" + ";Persist Security Info=False" + ";Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER");
 			
 			if(konekcija.State==System.Data.ConnectionState.Closed)
 				konekcija.Open();
@@ -251,7 +251,7 @@ namespace Soccer
 
 			Zendalix novi=new Zendalix();
 			DataTable pomocna=(DataTable)dataGrid1.DataSource;
-			OleDbConnection konekcija=new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + Application.StartupPath+"\\Soccer.mdb" + ";Persist Security Info=False" + ";Jet OLEDB:Database Password=<db-password>");
+			OleDbConnection konekcija=new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + Application.StartupPath+"\\Soccer.mdb" + ";Persist Security Info=False" + ";Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER");
 			konekcija.Open();
 			
 			if(pomocna.Rows.Count>0)
@@ -295,7 +295,7 @@ namespace Soccer
 
 			Zendalix novi=new Zendalix();
 			DataTable pomocna=(DataTable)dataGrid1.DataSource;
-			OleDbConnection konekcija=new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + Application.StartupPath+"\\Soccer.mdb" + ";Persist Security Info=False" + ";Jet OLEDB:Database Password=<db-password>");
+			OleDbConnection konekcija=new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + Application.StartupPath+"\\Soccer.mdb" + ";Persist Security Info=False" + ";Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER");
 			konekcija.Open();
 
 			progressBarSearch.Maximum=3;
@@ -387,7 +387,7 @@ namespace Soccer
 		private void FillLeague_Click(object sender, System.EventArgs e)
 		{
 			FillLeague.Enabled=false;
-			OleDbConnection konekcija=new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + Application.StartupPath+"\\Soccer.mdb" + ";Persist Security Info=False" + ";Jet OLEDB:Database Password=<db-password>");
+			OleDbConnection konekcija=new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + Application.StartupPath+"\\Soccer.mdb" + ";Persist Security Info=False" + ";Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER");
 			konekcija.Open();
 			try
 			{
@@ -552,7 +552,7 @@ namespace Soccer
 			string[] ligaIgr;
 			string for2 = ";";
 			char[] razd1 = for2.ToCharArray();
-			OleDbConnection konekcija=new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + BazaPath + "\\Soccer.mdb" + ";Persist Security Info=False" + ";Jet OLEDB:Database Password=<db-password>");
+			OleDbConnection konekcija=new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + BazaPath + "\\Soccer.mdb" + ";Persist Security Info=False" + ";Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER");
 			konekcija.Open();
 			try
 			{

@@ -19,7 +19,7 @@ namespace Soccer
 				return;
 			}
 			string[] podaci = OddComboLige.SelectedValue.ToString().Split(";".ToCharArray());
-			OleDbConnection dbConn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source=" + System.Windows.Forms.Application.StartupPath + "\\Soccer.mdb;" + "Persist Security Info=False;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER");
+			OleDbConnection dbConn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source=" + System.Windows.Forms.Application.StartupPath + "\\Soccer.mdb;" + "Persist Security Info=False;Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER");
 			dbConn.Open();
 			long[,] niz;
 			try
@@ -99,7 +99,7 @@ namespace Soccer
 				DataSet dataSet1 = new DataSet();
 				OleDbConnection pConnexion = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;" +
 					"Data Source=" + System.Windows.Forms.Application.StartupPath +
-					"\\Soccer.mdb;" + "Persist Security Info=False;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER");
+					"\\Soccer.mdb;" + "Persist Security Info=False;Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER");
 				pConnexion.Open();
 				_SifraLige = podaci[0];
 				string MyRequest = "Select * from TimoviLige where sifraLige = ? and sezona = ?";
@@ -167,7 +167,7 @@ namespace Soccer
 				timGost = temp[0];
 				OleDbConnection pConnexion = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;" +
 					"Data Source=" + System.Windows.Forms.Application.StartupPath +
-					"\\Soccer.mdb;" + "Persist Security Info=False;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER");
+					"\\Soccer.mdb;" + "Persist Security Info=False;Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER");
 				pConnexion.Open();
 				try
 				{
@@ -320,7 +320,7 @@ namespace Soccer
 		{
 			OleDbConnection pConnexion = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;" +
 				"Data Source=" + System.Windows.Forms.Application.StartupPath +
-				"\\Soccer.mdb;" + "Persist Security Info=False;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER");
+				"\\Soccer.mdb;" + "Persist Security Info=False;Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER");
 			pConnexion.Open();
 			Zendalix objZendalix = new Zendalix();
 			this.treeView1.Nodes.Clear();
@@ -355,7 +355,7 @@ namespace Soccer
 
 			OleDbConnection pConnexion = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;" +
 				"Data Source=" + System.Windows.Forms.Application.StartupPath +
-				"\\Soccer.mdb;" + "Persist Security Info=False;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER");
+				"\\Soccer.mdb;" + "Persist Security Info=False;Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER");
 			pConnexion.Open();
 			try
 			{

@@ -687,7 +687,7 @@ namespace Soccer
 
 		private void Results_Load(object sender, System.EventArgs e)
 		{
-			konekcija = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source="+((SoccerSkin2)this.Owner).BazaPath+"\\Soccer.mdb;Persist Security Info=False;Jet OLEDB:Database Password=DATABASE_PASSWORD");
+			konekcija = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source="+((SoccerSkin2)this.Owner).BazaPath+"\\Soccer.mdb;Persist Security Info=False;Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER");
 			konekcija.Open();
 
 			komanda = konekcija.CreateCommand();
