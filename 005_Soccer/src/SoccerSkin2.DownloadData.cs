@@ -30,7 +30,7 @@ namespace Soccer
             update.MessageLabel.Text = "Receiving data .....";
             update.Show();
             update.MessageLabel.Refresh();
-            Download evikan = new Download(update.MessageLabel);
+            Download download = new Download(update.MessageLabel);
 
             try
             {
@@ -98,12 +98,12 @@ namespace Soccer
                     update.progressUpdate.PerformStep();
                     update.Refresh();
 
-                    evikan.Konekcija_String = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + "\\Soccer.mdb;Persist Security Info=False;Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER";
-                    evikan.DekodirajString(temp, DATEVERSION.zendalix);
+                    download.Konekcija_String = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + "\\Soccer.mdb;Persist Security Info=False;Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER";
+                    download.DekodirajString(temp, DATEVERSION.zendalix);
 
-                    if (evikan.Error)
+                    if (download.Error)
                     {
-                        update.MessageLabel.Text = " Error occured !" + Environment.NewLine + evikan.ErrorMessage;
+                        update.MessageLabel.Text = " Error occured !" + Environment.NewLine + download.ErrorMessage;
                         update.Refresh();
                         System.Threading.Thread.Sleep(3000);
                         return;
@@ -128,12 +128,12 @@ namespace Soccer
             finally
             {
                 // Unosenje zadnjeg fajla koji smo skinuli u tabelu za UPDATE
-                if (evikan.Client_NewUpdate.Length > 0)
+                if (download.Client_NewUpdate.Length > 0)
                 {
                     myConnection.Open();
                     myCommand.CommandText = "Insert into Download(download) values (?)";
                     myCommand.Parameters.Add("download", System.Data.OleDb.OleDbType.Date);
-                    myCommand.Parameters["download"].Value = Convert.ToDateTime(evikan.Client_NewUpdate);
+                    myCommand.Parameters["download"].Value = Convert.ToDateTime(download.Client_NewUpdate);
                     myCommand.ExecuteNonQuery();
                     myConnection.Close();
                 }
@@ -159,7 +159,7 @@ namespace Soccer
             update.Show();
             update.MessageLabel.Refresh();
 
-            Download evikan = new Download(update.MessageLabel);
+            Download download = new Download(update.MessageLabel);
 
             try
             {
@@ -203,14 +203,14 @@ namespace Soccer
                 update.MessageLabel.Text = "Podatci su skinuti u toku je obrada ....";
                 update.MessageLabel.Refresh();
 
-                evikan.Konekcija_String = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + "\\Soccer.mdb;Persist Security Info=False;Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER";
-                evikan.DekodirajString(temp, DATEVERSION.server);
+                download.Konekcija_String = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + "\\Soccer.mdb;Persist Security Info=False;Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER";
+                download.DekodirajString(temp, DATEVERSION.server);
 
                 // Unosenje zadnjeg fajla koji smo skinuli
-                if (evikan.Client_NewUpdate.Length > 0)
+                if (download.Client_NewUpdate.Length > 0)
                 {
                     StreamWriter Update1 = new StreamWriter(Application.StartupPath + "\\Update.txt", true);
-                    Update1.WriteLine(evikan.Client_NewUpdate.ToString());
+                    Update1.WriteLine(download.Client_NewUpdate.ToString());
                     Update1.Flush();
                     Update1.Close();
                 }
