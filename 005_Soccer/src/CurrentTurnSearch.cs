@@ -415,7 +415,6 @@ namespace Soccer
 		{
 			//nalazi se na formi
 			InicijalizujGamesAndTips();
-			Zendalix v = new Zendalix();
 			OleDbKonekcija.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source=" + roditelj.BazaPath  +@"\Soccer.mdb"+ ";" + "Persist Security Info=False;Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER"; 
 
 			InicijalizujLige();

@@ -237,7 +237,6 @@ namespace Soccer
 		private void DataGrid1PromenaKolone(int redZaPromenu)
 		{
 
-			int redZaOzn=dataGrid1.CurrentRowIndex;
 
 			Zendalix.HOMEAWAY homeAway;
 			int brojUtakmica=System.Convert.ToInt32(ComboUtakmice.SelectedValue.ToString());
@@ -281,7 +280,6 @@ namespace Soccer
 		private void DataGrid1PromenaKoloneWithProgres(int redZaPromenu)
 		{
 
-			int redZaOzn=dataGrid1.CurrentRowIndex;
 
 			Zendalix.HOMEAWAY homeAway;
 			int brojUtakmica=System.Convert.ToInt32(ComboUtakmice.SelectedValue.ToString());

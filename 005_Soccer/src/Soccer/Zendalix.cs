@@ -199,7 +199,6 @@ namespace Soccer
 		{
 			if (n!=0)
 			{
-				int kol=dt.Rows.Count;
 				for (int i=dt.Rows.Count-1;i>=n;i--)
 				{
 					dt.Rows[i].Delete();
@@ -240,7 +239,7 @@ namespace Soccer
 				strSQL=MakeQuerySelectRez(sezona,dr[SIFTIMA].ToString(),mesto);
 				KomanduUpit.CommandText=strSQL;
 				adapter.SelectCommand=KomanduUpit;
-				((OleDbDataAdapter) adapter).Fill(ds,"Rezultati");
+				adapter.Fill(ds,"Rezultati");
 				try
 				{
 					Zadnjih_N(ds.Tables["Rezultati"],zadnjih_n);
@@ -339,7 +338,7 @@ namespace Soccer
 				strSQL=MakeQuerySelectRez(sezona,dr[SIFTIMA].ToString(),mesto);
 				KomanduUpit.CommandText=strSQL;
 				adapter.SelectCommand=KomanduUpit;
-				((OleDbDataAdapter) adapter).Fill(ds,"Rezultati");
+				adapter.Fill(ds,"Rezultati");
 				try
 				{
 					Zadnjih_N(ds.Tables["Rezultati"],zadnjih_n);
@@ -440,7 +439,7 @@ namespace Soccer
 				strSQL=MakeQuerySelectRez(sezona,dr[SIFTIMA].ToString(),mesto);
 				KomanduUpit.CommandText=strSQL;
 				adapter.SelectCommand=KomanduUpit;
-				((OleDbDataAdapter) adapter).Fill(ds,"Rezultati");
+				adapter.Fill(ds,"Rezultati");
 				try
 				{
 					Zadnjih_N(ds.Tables["Rezultati"],zadnjih_n);
@@ -531,7 +530,7 @@ namespace Soccer
 				strSQL=MakeQuerySelectRez(sezona,dr[SIFTIMA].ToString(),mesto);
 				KomanduUpit.CommandText=strSQL;
 				adapter.SelectCommand=KomanduUpit;
-				((OleDbDataAdapter) adapter).Fill(ds,"Rezultati");
+				adapter.Fill(ds,"Rezultati");
 				try
 				{
 					Zadnjih_N(ds.Tables["Rezultati"],zadnjih_n);
@@ -2518,7 +2517,7 @@ namespace Soccer
 				strSQL+="exists (Select * from TimoviLige where sifraLige = Lige.sifraLige and sezona ='"+SqlText(sezona)+"')";
 				KomanduUpit.CommandText=strSQL;
 				adapter.SelectCommand=KomanduUpit;
-				((OleDbDataAdapter) adapter).Fill(ds,"Lige");
+				adapter.Fill(ds,"Lige");
 				foreach (DataRow drLige in ds.Tables["Lige"].Rows)
 				{
 					myTreeNode NodeLiga=new myTreeNode(drLige[SIFLIGE].ToString()+";"+sezona,drLige["imeLige"].ToString());
