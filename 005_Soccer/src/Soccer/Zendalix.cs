@@ -1460,7 +1460,7 @@ namespace Soccer
 			}
 			dt.AcceptChanges();
 			}
-			double conftmp=(double)1000;
+			double conftmp=1000;
 			if (successRate!=0)
 				conftmp=(double)100/successRate;
 			dt.DefaultView.RowFilter=" Kvota <= "+conftmp.ToString(System.Globalization.CultureInfo.InvariantCulture);
@@ -2566,23 +2566,23 @@ namespace Soccer
 			{
 				if (StringValue.Length<4)
 				{
-					string prodjise="";
+					string dopuna="";
 					for (int i=1;i<=(4-StringValue.Length);i++)
 					{
-						prodjise=prodjise+"0";
+						dopuna=dopuna+"0";
 					}
-					StringValue+=prodjise;
+					StringValue+=dopuna;
 				}
 			}
 			
 			else if (StringValue.Length<3)
 			{
-				string prodjise=".";
+				string dopuna=".";
 				for (int i=1;i<(4-StringValue.Length);i++)
 				{
-					prodjise=prodjise+"0";
+					dopuna=dopuna+"0";
 				}
-				StringValue+=prodjise;
+				StringValue+=dopuna;
 			}
 			return StringValue;
 
